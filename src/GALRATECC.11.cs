@@ -12,7 +12,7 @@ namespace OBVEZO.DataBase.Tools
     /// 傳入條件:傳入DataRow
     /// 傳出:DataSet
     /// </summary>
-    public class GALRATECC: BaseFunction
+    public partial class GALRATECC: BaseFunction
     {
         /// <summary>
         /// QUERY FCHAR DATA

@@ -5,9 +5,6 @@ using System.Data.OracleClient;
 using Data2XML;
 
 using ReflectionStudio.Core.Events;
-using ReflectionStudio.Core.Data;
-using ReflectionStudio.Core.Windows;
-using ReflectionStudio.Core.Commands;
 
 
 using WPFExcelReport;

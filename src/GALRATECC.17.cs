@@ -10,7 +10,7 @@ namespace OBVEZO.DataBase.Tools
      /// Builds parameterised Oracle queries over requirement, goods-receipt and stock-movement
      /// tables and runs them through Connect2Proxy.
      /// </summary>
-     public class GALRATECC:WPFExcelReport.BaseFunction
+     public partial class GALRATECC:WPFExcelReport.BaseFunction
     {
         /// <summary>
         /// Runs one of several WDECK query variants chosen by option, with key values read from
@@ -213,40 +213,6 @@ namespace OBVEZO.DataBase.Tools
                 dSet.Tables[0].TableName = "WDECK";
             }
             return dSet;
-        }
-
-        /// <summary>
-        /// Turns a comma-separated list into bind placeholders for an IN clause and adds one
-        /// parameter per entry, named prefix plus a running index. Each entry is trimmed and loses
-        /// one pair of surrounding single quotes, and empty entries are skipped without using up an
-        /// index. For example, "'A1', B2,,''" adds PRGR0=A1 and PRGR1=B2 and returns
-        /// ":PRGR0,:PRGR1".
-        /// </summary>
-        private string AddInListParameters(OracleCommand oCmd, string prefix, string list)
-        {
-            String names = "";
-            Int32 index = 0;
-            foreach (string item in list.Split(','))
-            {
-                string value = item.Trim();
-                if (value.Length >= 2 && value.StartsWith("'") && value.EndsWith("'"))
-                {
-                    value = value.Substring(1, value.Length - 2);
-                }
-                if (value == "")
-                    continue;
-                string name = prefix + index.ToString();
-                oCmd.Parameters.Add(name, OracleType.Char).Value = value;
-                names += (names == "" ? "" : ",") + ":" + name;
-                index++;
-            }
-            // With no usable entry the clause becomes IN (NULL), which is never true, so the query
-            // returns no rows instead of failing on an empty list.
-            if (names == "")
-            {
-                names = "NULL";
-            }
-            return names;
         }
 
         /// <summary>

@@ -10,10 +10,8 @@ namespace OBVEZO.DataBase.Tools
     /// the first returned table after the queried database table. Callers look the table up by that
     /// name.
     /// </summary>
-    public class GALRATECC : BaseFunction
+    public partial class GALRATECC : BaseFunction
     {
-        OracleCommand or1;
-
         public DataSet QueryWBBEW(DataRow dwData, int option)
         {
             DataSet dst = new DataSet();

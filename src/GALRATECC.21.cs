@@ -17,7 +17,7 @@ namespace OBVEZO.DataBase.Tools
     /// dwData onto it, inserts the record when it was not found, and then updates it. UpdateABARTE
     /// is the exception: it builds and issues a single UPDATE statement directly.
     /// </summary>
-    public class GALRATECC : WPFExcelReport.BaseFunction
+    public partial class GALRATECC : WPFExcelReport.BaseFunction
     {
         /// <summary>
         /// 保存 OPIC表

@@ -2,11 +2,8 @@ using System.Data;
 using System.Data.OracleClient;
 using System.Windows;
 using OBVEZO.DataBase;
-using OBVEZO.DataBase.DAC;
-using OBVEZO.DataBase.DTO;
 using ReflectionStudio.Controls;
 using ReflectionStudio.Core;
-using Column = OBVEZO.DataBase.DTO.Column;
 using Data2XML;
 using System.Windows .Forms;
 

@@ -2,7 +2,6 @@ using System.Data;
 using WPFExcelReport;
 using System.Data.OracleClient;
 using Data2XML;
-using ReflectionStudio.Core.ExceptionHandling;
 
 namespace OBVEZO.DataBase.Tools
 {

@@ -7,7 +7,7 @@ namespace OBVEZO.DataBase.Tools
     /// Updates for ICC_ABPOS_MAT. Option 1 saves one position from a DataRow. The other options
     /// recalculate derived columns for all rows from ABPOS and ABPR.
     /// </summary>
-    public class GALRATECC : WPFExcelReport.BaseFunction
+    public partial class GALRATECC : WPFExcelReport.BaseFunction
     {
         /// <summary>
         /// ICC_ABPOS_MAT

@@ -1,6 +1,5 @@
 using System.Data.OleDb;
 using System.Data;
-using ReflectionUI;
 using System.Windows.Forms;
 namespace OBVEZO.DataBase.Tools
 {

@@ -1,12 +1,8 @@
 using System.Data;
 using System.Data.OracleClient;
-using ReflectionStudio.Core.Controls;
 using WPFExcelReport;
 using OBVEZO.DataBase.Tools;
-using ReflectionStudio.Core.FrameWorkUI.WPF;
-using ReflectionStudio.Core.FrameWorkUI.WPF.Popup;
 using System.Data.SqlClient;
-using ReflectionStudio.Core.FrameWorkUI;
 using ReflectionStudio.Core;
 
 namespace OBVEZO.DataBase.Tools

@@ -1,6 +1,5 @@
 using System.Data;
 using System.Data.OracleClient;
-using ReflectionStudio.Core.RSManager;
 
 namespace OBVEZO.DataBase.Tools
 {

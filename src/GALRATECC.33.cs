@@ -11,7 +11,7 @@ namespace OBVEZO.DataBase.Tools
     /// from OracleDB and hands it to Connect2Proxy, so no command or parameter set is shared
     /// between calls.
     /// </summary>
-    public class GALRATECC : BaseFunction
+    public partial class GALRATECC : BaseFunction
     {
         #region update
         /// <summary>

@@ -9,7 +9,7 @@ namespace OBVEZO.DataBase.Tools
     /// Update helpers for FDECK and FSSTUELI. Each method builds one parameterised UPDATE from a
     /// DataRow and passes it to Connect2Proxy, the single point where statements leave this class.
     /// </summary>
-    public class GALRATECC : WPFExcelReport.BaseFunction
+    public partial class GALRATECC : WPFExcelReport.BaseFunction
     {
         /// <summary>
         /// Option 1 rewrites every listed FDECK column for the one record matched by its eight key

@@ -10,7 +10,7 @@ namespace OBVEZO.DataBase.Tools
     /// Writes DataRow contents back to FCHAR, FSEINK and GAAUF with UPDATE statements. Each method
     /// chooses its statement by option and always ends by passing the command to Connect2Proxy.
     /// </summary>
-    public class GALRATECC : WPFExcelReport.BaseFunction
+    public partial class GALRATECC : WPFExcelReport.BaseFunction
     {
         /// <summary>
         /// Rewrites the FCHAR rows keyed by FCMANDANT and FCCHAR. dwData must hold every FC column

@@ -3,8 +3,6 @@ using WPFExcelReport;
 using System.Data;
 using System.Data.OracleClient;
 using System.Windows.Forms;
-using Reflection.Utils;
-using Reflection.Controls;
 using System.Xml.Serialization;
 
 

@@ -4,21 +4,13 @@ using System.Data.OracleClient;
 using System.Windows.Forms;
 using System.Security;
 
-using CATMA.DataBaseConnectionProperties;
 
 using WPFExcelReport;
-using ITEX.WPFExcelReport.Common;
-using WPFExcelReport.Forms;
 
-using WPFExcelReport.CGalraTecC;
 
-using CATMAApplication;
 
-using ExtensionMethodsPack;
 
-using ReflectionStudio.Controls.InfoMessageBox;
 
-using DBWeb;
 
 namespace OBVEZO.DataBase.Tools
 {

@@ -1,6 +1,5 @@
 using System.Data.OracleClient;
 using WPFExcelReport;
-using DataBase;
 namespace OBVEZO.DataBase.Tools
 {
    public partial class GALRATECC:WPFExcelReport.BaseFunction

@@ -10,8 +10,6 @@ using Data2XML;
 
 using ReflectionStudio.Core;
 using ReflectionStudio.Controls;
-using ReflectionStudio.Utilities;
-using ReflectionStudio.Controls.Common;
 
 using System.Data.OracleClient;
 

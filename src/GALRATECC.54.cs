@@ -7,7 +7,7 @@ namespace OBVEZO.DataBase.Tools
     /// Builds the UPDATE that writes one edited sales order header (table VKKOPF) back from a
     /// DataRow. The command is handed to the base class's Connect2Proxy for execution.
     /// </summary>
-    public class GALRATECC : WPFExcelReport.BaseFunction
+    public partial class GALRATECC : WPFExcelReport.BaseFunction
     {
         /// <summary>
         /// dwData must belong to a table that has every column named below. The DataRow name

@@ -4,7 +4,7 @@ using System.Xml.Xsl;
 using System.Xml.XPath;
 namespace OBVEZO.DataBase.Tools
 {
-    public class GALRATECC : WPFExcelReport.BaseFunction
+    public partial class GALRATECC : WPFExcelReport.BaseFunction
     {
         private string GetDDMMYY(string YYYYMMDD)
         {

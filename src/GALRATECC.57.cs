@@ -1,5 +1,4 @@
 using System.Data;
-using System.Windows.Controls;
 using System.Data.OracleClient;
 using System.Windows.Forms;
 using WPFExcelReport;

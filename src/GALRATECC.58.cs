@@ -4,9 +4,7 @@ using System.Windows.Forms;
 using System.ComponentModel.Design;
 
 using WPFExcelReport;
-using ReflectionStudio.Core.StreamFile;
 using ReflectionStudio.Controls;	
-using OBVEZO.Data2XML;
 
 namespace OBVEZO.DataBase.Tools
 {

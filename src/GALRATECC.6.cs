@@ -16,7 +16,7 @@ namespace OBVEZO.DataBase.Tools
     /// Reservation and allocation lookups over ICC_ABAUFM. It uses the OracleDB connection and
     /// Connect2Proxy, which come from WPFExcelReport.BaseFunction.
     /// </summary>
-    public class GALRATECC : WPFExcelReport.BaseFunction
+    public partial class GALRATECC : WPFExcelReport.BaseFunction
     {
 
 

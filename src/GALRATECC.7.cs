@@ -9,7 +9,7 @@ using System.Data.OracleClient;
 namespace OBVEZO.DataBase.Tools
 {
     // 將功能函數包裝起來
-    public class GALRATECC : WPFExcelReport.BaseFunction
+    public partial class GALRATECC : WPFExcelReport.BaseFunction
     {
         #region ABFOLGE
         /// <summary>
@@ -547,33 +547,6 @@ namespace OBVEZO.DataBase.Tools
             return d1;
         }
 
-        /// <summary>
-        /// Turns a comma-separated list into one bind parameter per item and returns the
-        /// placeholder list for an IN clause. Each item is trimmed; when it is wrapped in single
-        /// quotes the quotes are removed and doubled quotes become one. Example: prefix FSARTPRGR
-        /// and list "'A', 'B''C'" add FSARTPRGR0 = A and FSARTPRGR1 = B'C and return
-        /// ":FSARTPRGR0,:FSARTPRGR1".
-        /// </summary>
-        private String AddInListParameters(OracleCommand cmd, String prefix, String list)
-        {
-            // A list without commas still yields one item and one placeholder, so the IN clause
-            // never ends up empty; a null list throws NullReferenceException here.
-            String[] items = list.Split(',');
-            String[] names = new String[items.Length];
-            for (int i = 0; i < items.Length; i++)
-            {
-                String item = items[i].Trim();
-                // The length check keeps a lone quote character as a literal item instead of
-                // stripping it to nothing.
-                if (item.Length >= 2 && item.StartsWith("'") && item.EndsWith("'"))
-                    item = item.Substring(1, item.Length - 2).Replace("''", "'");
-                // Names are the prefix plus the item index, so a second call with the same prefix
-                // on one command would add the same names again; each command here calls it once.
-                names[i] = ":" + prefix + i;
-                cmd.Parameters.Add(prefix + i, OracleType.NVarChar).Value = item;
-            }
-            return String.Join(",", names);
-        }
         #endregion
 
     }

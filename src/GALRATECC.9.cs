@@ -1,5 +1,3 @@
-using OBVEZO.DataBase.XML;
-using OBVEZO.DataBase.SCHEME;
 using System;
 using System.Windows;
 using System.Xml.XPath;

@@ -8,8 +8,6 @@ namespace OBVEZO.DataBase.Tools {
         
         private System.Data.OracleClient.OracleCommand oCmd1;
         
-        public ReflectionStudio.Controls.GB2312Convert8859P1 gb2312;
-        
         
         /// <summary>
         /// Overwrites stkweight and stkgrossw from the stock row, and may add entries to makeup and

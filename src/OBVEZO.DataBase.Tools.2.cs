@@ -6,7 +6,6 @@ using System.Windows.Forms;
 
 using WPFExcelReport;
 using ReflectionStudio.Controls;
-using ReflectionStudio.Controls.Drawing;
 
 namespace OBVEZO.DataBase.Tools
 {

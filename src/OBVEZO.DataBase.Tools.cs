@@ -1,5 +1,4 @@
 using WPFExcelReport;
-using Data2XML.XML2DB;
 using System.Data;
 using System.Data.OracleClient ;
 

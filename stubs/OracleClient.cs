@@ -1,0 +1,228 @@
+// Stand-in for Oracle's client and server: the members of System.Data.OracleClient that the
+// library calls, handed on to SQLite through Mono.Data.Sqlite. "Data Source=FILE" in the
+// connection string names the SQLite file. Before a statement runs, the Oracle text that SQLite
+// can't run is adapted, and Oracle's functions that the SQL calls are registered.
+using System.Collections.Generic;
+using System.Text;
+using System.Text.RegularExpressions;
+using Mono.Data.Sqlite;
+
+namespace System.Data.OracleClient
+{
+    public enum OracleType { Char, DateTime, NVarChar, Number, VarChar }
+
+    public sealed class OracleConnection : IDisposable
+    {
+        private readonly string connectionString;
+        private SqliteConnection sqlite;
+
+        static OracleConnection()
+        {
+            foreach (Type function in typeof(OracleConnection).GetNestedTypes(Reflection.BindingFlags.NonPublic))
+                if (function.IsSubclassOf(typeof(SqliteFunction))) SqliteFunction.RegisterFunction(function);
+        }
+
+        public OracleConnection(string connectionString) { this.connectionString = connectionString; }
+
+        public OracleCommand CreateCommand() { return new OracleCommand(this); }
+
+        public void Dispose() { if (sqlite != null) sqlite.Dispose(); sqlite = null; }
+
+        internal SqliteConnection Sqlite
+        {
+            get
+            {
+                if (sqlite == null)
+                {
+                    sqlite = new SqliteConnection(connectionString);
+                    sqlite.Open();
+                    using (var pragma = new SqliteCommand("PRAGMA case_sensitive_like=ON", sqlite)) pragma.ExecuteNonQuery();
+                }
+                return sqlite;
+            }
+        }
+
+        private static bool IsNull(object value) { return value == null || value is DBNull; }
+
+        private static string Text(object value) { return value is byte[] ? Encoding.UTF8.GetString((byte[])value) : Convert.ToString(value, Globalization.CultureInfo.InvariantCulture); }
+
+        private static double Number(object value) { return Convert.ToDouble(value is string ? ((string)value).Trim() : value, Globalization.CultureInfo.InvariantCulture); }
+
+        [SqliteFunction(Name = "NVL", Arguments = 2, FuncType = FunctionType.Scalar)]
+        private sealed class Nvl : SqliteFunction
+        {
+            public override object Invoke(object[] args) { return IsNull(args[0]) ? args[1] : args[0]; }
+        }
+
+        [SqliteFunction(Name = "DECODE", Arguments = -1, FuncType = FunctionType.Scalar)]
+        private sealed class Decode : SqliteFunction
+        {
+            public override object Invoke(object[] args)
+            {
+                for (int i = 1; i + 1 < args.Length; i += 2)
+                    if (IsNull(args[0]) ? IsNull(args[i]) : !IsNull(args[i]) && Same(args[0], args[i])) return args[i + 1];
+                return args.Length % 2 == 0 ? args[args.Length - 1] : null;
+            }
+
+            // A number meets text as a number, as Oracle converts it; two texts compare as text.
+            private static bool Same(object a, object b)
+            {
+                double x, y;
+                if ((!(a is string) || !(b is string)) && double.TryParse(Text(a), out x) && double.TryParse(Text(b), out y)) return x == y;
+                return Text(a) == Text(b);
+            }
+        }
+
+        [SqliteFunction(Name = "TO_NUMBER", Arguments = 1, FuncType = FunctionType.Scalar)]
+        private sealed class ToNumber : SqliteFunction
+        {
+            public override object Invoke(object[] args) { return IsNull(args[0]) || Text(args[0]).Trim() == "" ? null : (object)Number(args[0]); }
+        }
+
+        [SqliteFunction(Name = "TO_CHAR", Arguments = 1, FuncType = FunctionType.Scalar)]
+        private sealed class ToChar : SqliteFunction
+        {
+            public override object Invoke(object[] args) { return IsNull(args[0]) ? null : Text(args[0]); }
+        }
+
+        [SqliteFunction(Name = "TRUNC", Arguments = 1, FuncType = FunctionType.Scalar)]
+        private sealed class Trunc : SqliteFunction
+        {
+            public override object Invoke(object[] args) { return IsNull(args[0]) ? null : (object)Math.Truncate(Number(args[0])); }
+        }
+
+        [SqliteFunction(Name = "CAST_TO_RAW", Arguments = 1, FuncType = FunctionType.Scalar)]
+        private sealed class CastToRaw : SqliteFunction
+        {
+            public override object Invoke(object[] args) { return IsNull(args[0]) ? null : Encoding.UTF8.GetBytes(Text(args[0])); }
+        }
+
+        [SqliteFunction(Name = "CAST_TO_VARCHAR2", Arguments = 1, FuncType = FunctionType.Scalar)]
+        private sealed class CastToVarchar2 : SqliteFunction
+        {
+            public override object Invoke(object[] args) { return IsNull(args[0]) ? null : Text(args[0]); }
+        }
+
+        // Oracle reads a start of 0 as 1.
+        [SqliteFunction(Name = "SUBSTR", Arguments = -1, FuncType = FunctionType.Scalar)]
+        private sealed class Substr : SqliteFunction
+        {
+            public override object Invoke(object[] args)
+            {
+                if (IsNull(args[0]) || IsNull(args[1])) return null;
+                string text = Text(args[0]);
+                int start = (int)Number(args[1]);
+                start = start == 0 ? 0 : start > 0 ? start - 1 : text.Length + start;
+                if (start < 0 || start >= text.Length) return null;
+                int length = args.Length > 2 ? (int)Number(args[2]) : text.Length - start;
+                if (length < 1) return null;
+                return text.Substring(start, Math.Min(length, text.Length - start));
+            }
+        }
+    }
+
+    public sealed class OracleParameter
+    {
+        internal OracleParameter(string name) { ParameterName = name; }
+        internal string ParameterName { get; }
+        public object Value { get; set; }
+    }
+
+    public sealed class OracleParameterCollection
+    {
+        internal readonly List<OracleParameter> Items = new List<OracleParameter>();
+
+        public OracleParameter Add(string name, OracleType type)
+        {
+            var parameter = new OracleParameter(name);
+            Items.Add(parameter);
+            return parameter;
+        }
+    }
+
+    public sealed class OracleCommand : IDisposable
+    {
+        private readonly OracleConnection connection;
+
+        internal OracleCommand(OracleConnection connection) { this.connection = connection; }
+
+        public string CommandText { get; set; }
+
+        public OracleParameterCollection Parameters { get; } = new OracleParameterCollection();
+
+        public int ExecuteNonQuery()
+        {
+            using (SqliteCommand command = ToSqlite()) return command.ExecuteNonQuery();
+        }
+
+        public void Dispose() { }
+
+        // Binds by name; a parameter that the statement does not use is left out. Oracle stores an
+        // empty string as NULL.
+        internal SqliteCommand ToSqlite()
+        {
+            string sql = Adapt(CommandText ?? "");
+            var command = new SqliteCommand(sql, connection.Sqlite);
+            var used = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
+            foreach (Match name in Regex.Matches(sql, @"(?<![:\w]):(\w+)")) used.Add(name.Groups[1].Value);
+            foreach (OracleParameter parameter in Parameters.Items)
+            {
+                if (!used.Remove(parameter.ParameterName)) continue;
+                object value = parameter.Value as string == "" ? null : parameter.Value;
+                command.Parameters.Add(new SqliteParameter(":" + parameter.ParameterName, value ?? DBNull.Value));
+            }
+            return command;
+        }
+
+        internal static string Adapt(string sql)
+        {
+            sql = Regex.Replace(sql, @"\b(utl_raw|OBVEZO)\.", "", RegexOptions.IgnoreCase);
+            sql = Regex.Replace(sql, @"\bSTRAGG\s*\(", "GROUP_CONCAT(", RegexOptions.IgnoreCase);
+            sql = Regex.Replace(sql, @"\bUPDATE\s+(\w+)\s+(?!SET\b)(\w+)\s+SET\b", "UPDATE $1 AS $2 SET", RegexOptions.IgnoreCase);
+            sql = Regex.Replace(sql, @"\bDELETE\s+(?!FROM\b)(\w+)\s+WHERE\b", "DELETE FROM $1 WHERE", RegexOptions.IgnoreCase);
+            sql = Regex.Replace(sql, @"\bSET\s*\(([^)]*)\)\s*=", m => "SET (" + Regex.Replace(m.Groups[1].Value, @"\b\w+\.", "") + ")=", RegexOptions.IgnoreCase);
+            Match limit = Regex.Match(sql, @"(\bAND\s+)?\bROWNUM\s*<\s*(\d+)(\s+AND\b)?", RegexOptions.IgnoreCase);
+            if (limit.Success)
+            {
+                string rest = limit.Groups[1].Success && limit.Groups[3].Success ? " AND " : " ";
+                sql = sql.Remove(limit.Index, limit.Length).Insert(limit.Index, rest) + " LIMIT " + (int.Parse(limit.Groups[2].Value) - 1);
+            }
+            return Regex.Replace(sql, @"\bROWNUM\b", "ROW_NUMBER() OVER ()", RegexOptions.IgnoreCase);
+        }
+    }
+
+    public sealed class OracleDataAdapter
+    {
+        private readonly OracleCommand command;
+
+        public OracleDataAdapter(OracleCommand command) { this.command = command; }
+
+        // Fills a table named "Table", as Oracle's adapter does; a statement that returns no
+        // columns adds none. REAL columns come back as double (Mono.Data.Sqlite reads them as
+        // float), and a column of an expression, which has no declared type, as object.
+        public int Fill(DataSet dataSet)
+        {
+            using (SqliteCommand sqlite = command.ToSqlite())
+            using (SqliteDataReader reader = sqlite.ExecuteReader())
+            {
+                if (reader.FieldCount == 0) return 0;
+                DataTable table = dataSet.Tables.Add("Table");
+                for (int i = 0; i < reader.FieldCount; i++)
+                {
+                    Type type = reader.GetDataTypeName(i) == "" ? typeof(object) : reader.GetFieldType(i);
+                    string name = reader.GetName(i);
+                    for (int n = 1; table.Columns.Contains(name); n++) name = reader.GetName(i) + n;
+                    table.Columns.Add(name, type == typeof(float) ? typeof(double) : type);
+                }
+                var values = new object[reader.FieldCount];
+                while (reader.Read())
+                {
+                    for (int i = 0; i < values.Length; i++)
+                        values[i] = reader.IsDBNull(i) ? DBNull.Value : table.Columns[i].DataType == typeof(double) ? reader.GetDouble(i) : reader.GetValue(i);
+                    table.Rows.Add(values);
+                }
+                return table.Rows.Count;
+            }
+        }
+    }
+}
