@@ -181,6 +181,8 @@ namespace System.Data.OracleClient
             sql = Regex.Replace(sql, @"\bUPDATE\s+(\w+)\s+(?!SET\b)(\w+)\s+SET\b", "UPDATE $1 AS $2 SET", RegexOptions.IgnoreCase);
             sql = Regex.Replace(sql, @"\bDELETE\s+(?!FROM\b)(\w+)\s+WHERE\b", "DELETE FROM $1 WHERE", RegexOptions.IgnoreCase);
             sql = Regex.Replace(sql, @"\bSET\s*\(([^)]*)\)\s*=", m => "SET (" + Regex.Replace(m.Groups[1].Value, @"\b\w+\.", "") + ")=", RegexOptions.IgnoreCase);
+            // Oracle's TRIM of an all-blank value is NULL; SQLite's is ''.
+            sql = Regex.Replace(sql, @"\bTRIM\s*\(([\w.]+)\)\s+IS\s+(NOT\s+)?NULL\b", "NULLIF(TRIM($1),'') IS $2NULL", RegexOptions.IgnoreCase);
             Match limit = Regex.Match(sql, @"(\bAND\s+)?\bROWNUM\s*<\s*(\d+)(\s+AND\b)?", RegexOptions.IgnoreCase);
             if (limit.Success)
             {
