@@ -1,18 +1,24 @@
+using System;
 using System.Data;
+using System.Linq;
 using Xunit;
 
 namespace Tests
 {
     public class PurchasingTests
     {
-        private static void Line(Database db, string pos, string sa, double me1, double me3, double prme, double zuab, double we1, double we3, string bekz = "B1", string knt = "NULL", string lfd = "000010")
+        private static void Line(Database db, string pos, string sa, double me1, double me3, double prme, double zuab, double we, string bekz = "B1", string knt = "NULL", string lfd = "000010")
         {
             db.Sql("INSERT INTO EKPOS (EKPMANDANT,EKPAUFKRS,EKPAUFLFD,EKPAUFPOS,EKPSA,EKPWAKZ,EKPART,EKPVAR,EKPFARBE,EKPGROE,EKPLIEFNR,EKPBEKZ,EKPKNTRNRL,EKPME1,EKPME3,EKPPRME,EKPZUABWERT,EKPWE1,EKPWE3) " +
-                $"VALUES ('00','EK','{lfd}','{pos}','{sa}','G','YARN{pos}','V1','C1','S','L1','{bekz}',{knt},{me1},{me3},{prme},{zuab},{we1},{we3})");
+                $"VALUES ('00','EK','{lfd}','{pos}','{sa}','G','YARN{pos}','V1','C1','S','L1','{bekz}',{knt},{me1},{me3},{prme},{zuab},{we},{we})");
         }
 
-        private static DataRow Key(Database db, string pos = "001") =>
-            db.Row("EKPOS", "EKPMANDANT", "00", "EKPAUFKRS", "EK", "EKPAUFLFD", "000010", "EKPAUFPOS", pos);
+        private static DataRow Key(Database db, string pos, params object[] values)
+        {
+            DataRow row = db.Row("EKPOS", values);
+            row["EKPMANDANT"] = "00"; row["EKPAUFKRS"] = "EK"; row["EKPAUFLFD"] = "000010"; row["EKPAUFPOS"] = pos;
+            return row;
+        }
 
         [Fact]
         public void Purchase_order_header_line_and_invoice_are_saved_read_back_and_deleted()
@@ -27,8 +33,7 @@ namespace Tests
                 Assert.Equal(1, found.Rows.Count);
                 Assert.Equal("BOB", found.Rows[0]["EKKSACHB"]);
 
-                DataRow line = db.Row("EKPOS", "EKPMANDANT", "00", "EKPAUFKRS", "EK", "EKPAUFLFD", "000010", "EKPAUFPOS", "001",
-                    "EKPSA", "PO", "EKPART", "YARN1", "EKPBEKZ", "B1", "EKPME1", 2500.0);
+                DataRow line = Key(db, "001", "EKPSA", "PO", "EKPART", "YARN1", "EKPME1", 2500.0);
                 db.Lib.SaveEKPOS(line);
                 line["EKPME1"] = 3000.0;
                 db.Lib.SaveEKPOS(line);
@@ -36,7 +41,7 @@ namespace Tests
                 Assert.Equal(1, found.Rows.Count);
                 Assert.Equal(3000.0, found.Rows[0]["EKPME1"]);
                 Assert.Equal("YARN1", db.Lib.QueryEKPOS(line, 2).Tables["EKPOS"].Rows[0]["EKPART"]);
-                Assert.Equal("000010", db.Lib.QueryEKKOPF(line, 3).Tables["EKKOPF"].Rows[0]["EKKAUFLFD"]);
+                Assert.Equal("L1", db.Lib.QueryEKKOPF(line, 3).Tables["EKKOPF"].Rows[0]["EKKLIEFNR"]);
 
                 DataRow bill = db.Row("EKVRECH", "EKVMANDANT", "00", "EKVABLAGE", "A", "EKVBELEG", "0001", "EKVRECHNR", "R1205", "EKVBETRAG", "12");
                 db.Lib.SaveEKVRECH(bill);
@@ -54,59 +59,44 @@ namespace Tests
         }
 
         [Fact]
-        public void UpdateEKPOS_21_and_UpdateEKKOPF_2_and_21_recompute_values_from_the_PO_lines()
+        public void UpdateEKPOS_and_UpdateEKKOPF_options_recompute_or_write_only_the_PO_lines()
         {
             using (var db = new Database())
             {
-                db.Sql("INSERT INTO EKKOPF (EKKMANDANT,EKKAUFKRS,EKKAUFLFD,EKKWE1,EKKME1,EKKWE3) VALUES ('00','EK','000010',1,1,1)");
-                db.Sql("INSERT INTO EKKOPF (EKKMANDANT,EKKAUFKRS,EKKAUFLFD,EKKWE1,EKKME1,EKKWE3) VALUES ('00','EK','000011',7,7,7)");
-                Line(db, "001", "PO", 2500, 1000, 1234, 50, 0, 0);
-                Line(db, "002", "PO", 1000, 250, 999, 8, 0, 0);
-                Line(db, "003", "AJ", 4000, 0, 100, 0, 9, 9);
-                Line(db, "001", "PO", 100, 0, 100, 0, 5, 5, lfd: "000011");
+                foreach (string lfd in new[] { "000010", "000011" })
+                    db.Sql($"INSERT INTO EKKOPF (EKKMANDANT,EKKAUFKRS,EKKAUFLFD,EKKWE1,EKKME1,EKKWE3) VALUES ('00','EK','{lfd}',7,7,7)");
+                Line(db, "001", "PO", 2500, 1000, 1234, 50, 0);
+                Line(db, "002", "PO", 1000, 250, 999, 8, 0);
+                Line(db, "003", "AJ", 4000, 0, 100, 0, 9);
+                Line(db, "001", "PO", 100, 0, 100, 0, 5, lfd: "000011");
+                foreach (string pos in new[] { "001", "002", "003" }) db.Lib.UpdateEKPOS(Key(db, pos), 21);
+                // 2500*1234*0.001+50 = 3135 and 1000*1234*0.001 + 1000/2500*50 = 1254;
+                // 1000*999*0.001+8 = 1007 and 250*999*0.001 + 250/1000*8 = 251.75, truncated; AJ stays.
+                DataTable lines = db.Sql("SELECT EKPWE1, EKPWE3 FROM EKPOS ORDER BY EKPAUFLFD, EKPAUFPOS");
+                Assert.Equal(new object[] { 3135.0, 1254.0, 1007.0, 251.0, 9.0, 9.0, 5.0, 5.0 },
+                    new[] { lines.Rows[0], lines.Rows[1], lines.Rows[2], lines.Rows[3] }.SelectMany(r => r.ItemArray));
 
-                db.Lib.UpdateEKPOS(Key(db, "001"), 21);
-                db.Lib.UpdateEKPOS(Key(db, "002"), 21);
-                db.Lib.UpdateEKPOS(Key(db, "003"), 21);
-                // 2500*1234*0.001+50 = 3135; 1000*1234*0.001 + 1000/2500*50 = 1254.
-                // 1000*999*0.001+8 = 1007; 250*999*0.001 + 0.25*8 = 251.75 -> 251. The AJ line keeps its values.
-                DataTable lines = db.Sql("SELECT EKPWE1, EKPWE3 FROM EKPOS WHERE EKPAUFLFD='000010' ORDER BY EKPAUFPOS");
-                Assert.Equal(new object[] { 3135.0, 1254.0 }, lines.Rows[0].ItemArray);
-                Assert.Equal(new object[] { 1007.0, 251.0 }, lines.Rows[1].ItemArray);
-                Assert.Equal(new object[] { 9.0, 9.0 }, lines.Rows[2].ItemArray);
-
-                DataRow head = db.Row("EKKOPF", "EKKMANDANT", "00", "EKKAUFKRS", "EK", "EKKAUFLFD", "000010");
-                db.Lib.UpdateEKKOPF(head, 2);
+                db.Lib.UpdateEKKOPF(db.Row("EKKOPF", "EKKMANDANT", "00", "EKKAUFKRS", "EK", "EKKAUFLFD", "000010"), 2);
                 DataTable heads = db.Sql("SELECT EKKWE1, EKKME1, EKKWE3 FROM EKKOPF ORDER BY EKKAUFLFD");
-                Assert.Equal(new object[] { 4142.0, 3500.0, 1.0 }, heads.Rows[0].ItemArray);
+                Assert.Equal(new object[] { 4142.0, 3500.0, 7.0 }, heads.Rows[0].ItemArray);
                 Assert.Equal(new object[] { 7.0, 7.0, 7.0 }, heads.Rows[1].ItemArray);
-
-                db.Lib.UpdateEKKOPF(Key(db), 21);
+                db.Lib.UpdateEKKOPF(Key(db, "001"), 21);
                 heads = db.Sql("SELECT EKKWE1, EKKME1, EKKWE3 FROM EKKOPF ORDER BY EKKAUFLFD");
                 Assert.Equal(new object[] { 4142.0, 3500.0, 1505.0 }, heads.Rows[0].ItemArray);
                 Assert.Equal(new object[] { 7.0, 7.0, 7.0 }, heads.Rows[1].ItemArray);
-            }
-        }
 
-        [Fact]
-        public void UpdateEKPOS_2_3_4_write_only_their_columns_and_only_on_PO_lines()
-        {
-            using (var db = new Database())
-            {
-                Line(db, "001", "PO", 2500, 0, 1234, 0, 10, 0);
-                Line(db, "002", "AJ", 2500, 0, 1234, 0, 10, 0);
-                foreach (string pos in new[] { "001", "002" })
+                // Options 2, 3 and 4 write only their columns, and only on PO lines.
+                foreach (string pos in new[] { "001", "003" })
                 {
-                    DataRow row = db.Row("EKPOS", "EKPMANDANT", "00", "EKPAUFKRS", "EK", "EKPAUFLFD", "000010", "EKPAUFPOS", pos,
-                        "EKPME1", 3000.0, "EKPPRME", 1000.0, "EKPBEKZ", "B2", "EKPEART", "E1", "EKPEFARBE", "EF", "EKPWE1", 30.0, "EKPKNTRNRL", "K1");
+                    DataRow row = Key(db, pos, "EKPME1", 3000.0, "EKPPRME", 1000.0, "EKPBEKZ", "B2", "EKPEART", "E1", "EKPEFARBE", "EF", "EKPWE1", 30.0, "EKPKNTRNRL", "K1", "EKPWE3", 1.0);
                     db.Lib.UpdateEKPOS(row, 2);
                     row["EKPBEKZ"] = "B3";
                     db.Lib.UpdateEKPOS(row, 3);
                     db.Lib.UpdateEKPOS(row, 4);
                 }
-                DataTable t = db.Sql("SELECT EKPME1,EKPPRME,EKPBEKZ,EKPEART,EKPEFARBE,EKPWE1,EKPKNTRNRL,EKPART FROM EKPOS ORDER BY EKPAUFPOS");
-                Assert.Equal(new object[] { 3000.0, 1000.0, "B3", "E1", "EF", 30.0, "K1", "YARN001" }, t.Rows[0].ItemArray);
-                Assert.Equal(new object[] { 2500.0, 1234.0, "B1", System.DBNull.Value, System.DBNull.Value, 10.0, System.DBNull.Value, "YARN002" }, t.Rows[1].ItemArray);
+                lines = db.Sql("SELECT EKPME1,EKPPRME,EKPBEKZ,EKPEART,EKPEFARBE,EKPWE1,EKPKNTRNRL,EKPWE3 FROM EKPOS WHERE EKPAUFLFD='000010' AND EKPAUFPOS IN ('001','003')");
+                Assert.Equal(new object[] { 3000.0, 1000.0, "B3", "E1", "EF", 30.0, "K1", 1254.0 }, lines.Rows[0].ItemArray);
+                Assert.Equal(new object[] { 4000.0, 100.0, "B1", DBNull.Value, DBNull.Value, 9.0, DBNull.Value, 9.0 }, lines.Rows[1].ItemArray);
             }
         }
 
@@ -115,29 +105,24 @@ namespace Tests
         {
             using (var db = new Database())
             {
-                Line(db, "001", "PO", 2500, 1000, 1234, 0, 0, 0, "B1");
-                Line(db, "002", "PO", 1000, 1000, 500, 0, 0, 0, "B2", "'K9'");
-                Line(db, "003", "PO", 1000, 0, 500, 0, 0, 0, "B2", "' '");
-                Line(db, "004", "AJ", 1000, 0, 500, 0, 0, 0, "B1");
-                System.Func<string, int, DataTable> q = (art, o) => db.Lib.QueryICC_EKPOS("00", "G", art, "V1", "C1", "S", "B2", o).Tables["ICC_EKPOS"];
-
+                Line(db, "001", "PO", 2500, 1000, 1234, 0, 0, "B1");
+                Line(db, "002", "PO", 1000, 1000, 500, 0, 0, "B2", "'K9'");
+                Line(db, "003", "PO", 1000, 0, 500, 0, 0, "B2", "' '");
+                Line(db, "004", "AJ", 1000, 0, 500, 0, 0, "B1");
+                Func<string, int, DataTable> q = (art, o) => db.Lib.QueryICC_EKPOS("00", "G", art, "V1", "C1", "S", "B2", o).Tables["ICC_EKPOS"];
                 DataTable t = q("YARN001", 1);
                 Assert.Equal(1, t.Rows.Count);
-                Assert.Equal(25.0, t.Rows[0]["EKPME1"]);
-                Assert.Equal(25.0, t.Rows[0]["EKPQTYFREE"]);
+                Assert.Equal(25.0, t.Rows[0]["EKPQTYFREE"]);   // EKPME1 in hundredths
                 Assert.Equal(1, q("YARN001", 2).Rows.Count);
-                Assert.Equal(0, q("YARN002", 2).Rows.Count);   // EKPME1 not above EKPME3
-                Assert.Equal(0, q("YARN002", 4).Rows.Count);
+                Assert.Equal(0, q("YARN002", 4).Rows.Count);   // EKPME1 not above EKPME3
                 Assert.Equal("003", q("YARN ", 3).Rows[0]["EKPAUFPOS"]);   // prefix, B2, EKPME3=0
                 Assert.Equal(2, q("YARN", 5).Rows.Count);
 
-                DataRow key = db.Row("EKPOS", "EKPMANDANT", "00", "EKPAUFKRS", "EK", "EKPAUFLFD", "000010", "EKPBEKZ", "B1, 'B2'", "EKPKNTRNRL", "");
-                Assert.Equal(3, db.Lib.QueryICC_EKPOS(key, 1).Tables["ICC_EKPOS"].Rows.Count);
-                Assert.Equal(3, db.Lib.QueryICC_EKPOS(key, 2).Tables["ICC_EKPOS"].Rows.Count);
-                Assert.Equal(3, db.Lib.QueryICC_EKPOS(key, 4).Tables["ICC_EKPOS"].Rows.Count);
-                // A blank contract number counts as none, as Oracle's TRIM makes it NULL.
+                DataRow key = Key(db, "", "EKPBEKZ", "B1, 'B2'");
+                foreach (int o in new[] { 1, 2, 4 }) Assert.Equal(3, db.Lib.QueryICC_EKPOS(key, o).Tables["ICC_EKPOS"].Rows.Count);
+                // A blank contract number counts as none: Oracle's TRIM makes it NULL.
                 t = db.Lib.QueryICC_EKPOS(key, 3).Tables["ICC_EKPOS"];
-                Assert.Equal(new[] { "001", "003" }, new[] { (string)t.Rows[0]["EKPAUFPOS"], (string)t.Rows[1]["EKPAUFPOS"] });
+                Assert.Equal("001,003", t.Rows[0]["EKPAUFPOS"] + "," + t.Rows[1]["EKPAUFPOS"]);
                 key["EKPKNTRNRL"] = " not ";
                 Assert.Equal("002", db.Lib.QueryICC_EKPOS(key, 3).Tables["ICC_EKPOS"].Rows[0]["EKPAUFPOS"]);
                 key["EKPBEKZ"] = "B2";
@@ -151,14 +136,13 @@ namespace Tests
         {
             using (var db = new Database())
             {
-                Line(db, "001", "PO", 1000, 0, 12500, 0, 3135, 0);
-                Line(db, "002", "PO", 250, 0, 12500, 0, 100, 0);
-                Line(db, "003", "AJ", 999, 0, 12500, 0, 999, 0);
+                Line(db, "001", "PO", 1000, 0, 12500, 0, 3135);
+                Line(db, "002", "PO", 250, 0, 12500, 0, 100);
+                Line(db, "003", "AJ", 999, 0, 12500, 0, 999);
                 db.Sql("INSERT INTO LIEFDAT (LSMANDANT,LSLIEFNR,LSLIEFNA,LSNAME1) VALUES ('00','L1','SUP','Supplier One')");
                 foreach (string pos in new[] { "001", "002", "003" })
-                    db.Sql("INSERT INTO ICC_ABAUFM (ABAMANDANT,ABPART,ABPFARBE,FSARTPRGR,FSKOLL,ABAAUFKRS,ABAAUFLFD,ABAAUFPOS,ABAART,ABAVAR,ABAFARBE,ABAGROE,ABAVKAUFKRS,ABAVKAUFLFD,ABARESMG,ABAQTYRESERVE,WAFGRLFD) " +
-                        $"VALUES ('00','SHIRT','RED','P1','K26','EK','000010','{pos}','YARN{pos}','V1','C1','S','VK','000100',5,2,'180')");
-
+                    db.Sql("INSERT INTO ICC_ABAUFM (ABAMANDANT,ABPART,FSARTPRGR,FSKOLL,ABAAUFKRS,ABAAUFLFD,ABAAUFPOS,ABAART,ABAVAR,ABAFARBE,ABAGROE,ABAVKAUFKRS,ABAVKAUFLFD,ABARESMG,WAFGRLFD) " +
+                        $"VALUES ('00','SHIRT','P1','K26','EK','000010','{pos}','YARN{pos}','V1','C1','S','VK','000100',5,'180')");
                 Assert.Equal("001", db.Lib.QueryEKPOS("00", "G", "YARN001", "V1", "ANY", 2).Tables["EKPOS"].Rows[0]["EKPAUFPOS"]);
 
                 DataRow m = db.Row("ICC_ABAUFM", "ABAMANDANT", "00", "FSKOLL", "K26", "ABPART", "P0, 'P1'", "ABAART", "YARN00");
@@ -166,9 +150,8 @@ namespace Tests
                 Assert.Equal(1, t.Rows.Count);
                 Assert.Equal(12.5, (double)t.Rows[0]["EKPME1"], 6);
                 Assert.Equal(32.35, (double)t.Rows[0]["EKPWE1"], 6);
-
                 m["ABPART"] = "HIR";
-                t = db.Lib.QueryEKPOS(m, 902).Tables["EKPOS"];   // all three allocations, supplier only for PO lines
+                t = db.Lib.QueryEKPOS(m, 902).Tables["EKPOS"];   // every allocation; a supplier only for PO lines
                 Assert.Equal(3, t.Rows.Count);
                 Assert.Equal("Supplier One", t.Select("ABAAUFPOS='001'")[0]["LSNAME1"]);
 

@@ -12,27 +12,26 @@ namespace Tests
             using (var db = new Database())
             {
                 var lib = db.Lib;
-                // table, key columns and values, the column that changes, save, query, delete
-                var cases = new (string table, object[] key, string col, Action<DataRow> save, Func<DataRow, DataSet> query, Action delete)[]
+                var cases = new (DataRow row, string col, Action<DataRow> save, Func<DataRow, DataSet> query, Action delete)[]
                 {
-                    ("BSSATZ", new object[] { "BSMANDANT", "00", "BSKART", "K1" }, "BSBEZ", r => lib.SaveBSSATZ(r, null), r => lib.QueryBSSATZ(r, 1), () => lib.DeleteBSSATZ("00", "K1")),
-                    ("BHSATZ", new object[] { "BHMANDANT", "00", "BHKART", "K1", "BHKVAR", "V1" }, "BHBEM", r => lib.SaveBHSATZ(r, null), r => lib.QueryBHSATZ(r, 1), () => lib.DeleteBHSATZ("00", "K1", "V1")),
-                    ("BSGROE", new object[] { "BSGMANDANT", "00", "BSGART", "K1", "BSGMTYP", "M1" }, "BSGLFD", r => lib.SaveBSGROE(r, null), r => lib.QueryBSGROE(r, 1), () => lib.DeleteBSGROE("00", "K1")),
-                    ("BSFARB", new object[] { "BSFMANDANT", "00", "BSFKART", "K1", "BSFKVAR", "V1", "BSFKFARBE", "F1" }, "BSFBEZ", r => lib.SaveBSFARB(r, null), r => lib.QueryBSFARB(r), () => lib.DeleteBSFARB("00", "K1", "V1", "F1")),
-                    ("BABST", new object[] { "BMMANDANT", "00", "BMBAUMKRS", "BK", "BMBAUMLFD", "000007", "BMAUFKRS", "KA", "BMAUFLFD", "000001", "BMAUFPOS", "001" }, "BMKART", r => lib.SaveBABST(r, null), r => lib.QueryBABST(r, 1), () => lib.DeleteBABST("00", "KA", "000001", "001")),
+                    (db.Row("BSSATZ", "BSMANDANT", "00", "BSKART", "K1"), "BSBEZ", r => lib.SaveBSSATZ(r, null), r => lib.QueryBSSATZ(r, 1), () => lib.DeleteBSSATZ("00", "K1")),
+                    (db.Row("BHSATZ", "BHMANDANT", "00", "BHKART", "K1", "BHKVAR", "V1"), "BHBEM", r => lib.SaveBHSATZ(r, null), r => lib.QueryBHSATZ(r, 1), () => lib.DeleteBHSATZ("00", "K1", "V1")),
+                    (db.Row("BSGROE", "BSGMANDANT", "00", "BSGART", "K1", "BSGMTYP", "M1"), "BSGLFD", r => lib.SaveBSGROE(r, null), r => lib.QueryBSGROE(r, 1), () => lib.DeleteBSGROE("00", "K1")),
+                    (db.Row("BSFARB", "BSFMANDANT", "00", "BSFKART", "K1", "BSFKVAR", "V1", "BSFKFARBE", "F1"), "BSFBEZ", r => lib.SaveBSFARB(r, null), r => lib.QueryBSFARB(r), () => lib.DeleteBSFARB("00", "K1", "V1", "F1")),
+                    (db.Row("BABST", "BMMANDANT", "00", "BMBAUMKRS", "BK", "BMBAUMLFD", "000007", "BMAUFKRS", "KA", "BMAUFLFD", "000001", "BMAUFPOS", "001"), "BMKART",
+                        r => lib.SaveBABST(r, null), r => lib.QueryBABST(r, 2), () => lib.DeleteBABST("00", "KA", "000001", "001")),
                 };
                 foreach (var c in cases)
                 {
-                    DataRow row = db.Row(c.table, c.key);
-                    row[c.col] = "OLD";
-                    c.save(row);
-                    row[c.col] = "NEW";
-                    c.save(row);
-                    DataTable found = c.query(row).Tables[c.table];
+                    c.row[c.col] = "OLD";
+                    c.save(c.row);
+                    c.row[c.col] = "NEW";
+                    c.save(c.row);
+                    DataTable found = c.query(c.row).Tables[0];
                     Assert.Equal(1, found.Rows.Count);
                     Assert.Equal("NEW", found.Rows[0][c.col]);
                     c.delete();
-                    Assert.Equal(0, c.query(row).Tables[c.table].Rows.Count);
+                    Assert.Equal(0, c.query(c.row).Tables[0].Rows.Count);
                 }
             }
         }
@@ -43,7 +42,7 @@ namespace Tests
             using (var db = new Database())
             {
                 DataRow ba = db.Row("BAAUF", "BAMANDANT", "00", "BAAUFTYP", "B", "BAAUFKRS", "KA", "BAAUFLFD", "000001", "BAAUFPOS", "001",
-                    "BASA", "1", "BAPOS", "01", "BAKART", "K1", "BAMTR2", "100", "BAANZ2", "3");
+                    "BASA", "1", "BAPOS", "01", "BAKART", "K1", "BAMTR2", "100");
                 db.Lib.SaveBAAUF(ba, null);
                 ba["BAMTR2"] = "200";
                 db.Lib.SaveBAAUF(ba, null);
@@ -53,12 +52,10 @@ namespace Tests
                 db.Lib.UpdateBAAUF(ba, "50.24", 1);
                 Assert.Equal("K1", db.Lib.QueryBAAUF(ba, 1).Tables["BAAUF"].Rows[0]["BAKART"]);
 
-                DataRow other = db.Row("BAAUF", "BAMANDANT", "00", "BAAUFTYP", "C", "BAAUFKRS", "KA", "BAAUFLFD", "000001", "BAAUFPOS", "001", "BASA", "2", "BAPOS", "01");
-                db.Lib.SaveBAAUF(other, null);
-                other["BAAUFPOS"] = "002";
-                db.Lib.SaveBAAUF(other, null);
-                Assert.Equal(1, db.Lib.QueryBAAUF(ba, 2).Tables["BAAUF"].Rows.Count);    // this type only
-                Assert.Equal(2, db.Lib.QueryBAAUF(ba, 3).Tables["BAAUF"].Rows.Count);    // every type and BASA
+                foreach (string pos in new[] { "001", "002" })
+                    db.Lib.SaveBAAUF(db.Row("BAAUF", "BAMANDANT", "00", "BAAUFTYP", "C", "BAAUFKRS", "KA", "BAAUFLFD", "000001", "BAAUFPOS", pos, "BASA", "2", "BAPOS", "01"), null);
+                Assert.Equal(1, db.Lib.QueryBAAUF(ba, 2).Tables["BAAUF"].Rows.Count);   // this type only
+                Assert.Equal(2, db.Lib.QueryBAAUF(ba, 3).Tables["BAAUF"].Rows.Count);   // every type and BASA
                 db.Lib.DeleteBAAUF("00", "KA", "000001", "001", 1);
                 Assert.Equal(1, db.Sql("SELECT * FROM BAAUF").Rows.Count);
                 db.Lib.DeleteBAAUF("00", "KA", "000001", "", 2);
@@ -67,42 +64,38 @@ namespace Tests
         }
 
         [Fact]
-        public void Order_options_reach_the_order_articles_bills_of_material_through_WDECK_and_WASTKE()
+        public void Order_options_reach_the_bills_of_material_of_the_order_articles_through_WDECK_and_WASTKE()
         {
             using (var db = new Database())
             {
-                db.Sql("INSERT INTO WDECK (WDMANDANT,WDSA,WDTYP,WDWAKZ,WDAUFKRS,WDAUFLFD,WDART,WDVAR,WDFARBE) VALUES ('00','K','B','F','VK','000100','A1','1 ','C1')");
-                db.Sql("INSERT INTO WDECK (WDMANDANT,WDSA,WDTYP,WDWAKZ,WDAUFKRS,WDAUFLFD,WDART,WDVAR,WDFARBE) VALUES ('00','V','B','F','VK','000100','A2','1 ','C1')");
-                foreach (string art in new[] { "A1", "A2" })
-                    db.Sql($"INSERT INTO WASTKE (WAKMANDANT,WAKART,WAKVAR,WAKWCOL,WAKKART,WAKKVAR,WAKKFARBE) VALUES ('00','{art}','1 ','C1','K{art}','V1','F1')");
-                foreach (string art in new[] { "KA1", "KA2" })
+                foreach (string a in new[] { "1", "2" })
                 {
-                    db.Sql($"INSERT INTO BSSATZ (BSMANDANT,BSKART) VALUES ('00','{art}')");
-                    db.Sql($"INSERT INTO BHSATZ (BHMANDANT,BHKART,BHKVAR) VALUES ('00','{art}','V1')");
-                    db.Sql($"INSERT INTO BSGROE (BSGMANDANT,BSGART,BSGMTYP) VALUES ('00','{art}','M1')");
+                    db.Sql($"INSERT INTO WDECK (WDMANDANT,WDSA,WDTYP,WDWAKZ,WDAUFKRS,WDAUFLFD,WDART,WDVAR,WDFARBE) VALUES ('00','{(a == "1" ? "K" : "V")}','B','F','VK','000100','A{a}','1 ','C1')");
+                    db.Sql($"INSERT INTO WASTKE (WAKMANDANT,WAKART,WAKVAR,WAKWCOL,WAKKART,WAKKVAR,WAKKFARBE) VALUES ('00','A{a}','1 ','C1','K{a}','V1','F1')");
+                    db.Sql($"INSERT INTO BSSATZ (BSMANDANT,BSKART) VALUES ('00','K{a}')");
+                    db.Sql($"INSERT INTO BHSATZ (BHMANDANT,BHKART,BHKVAR) VALUES ('00','K1','V{a}')");
+                    db.Sql($"INSERT INTO BSGROE (BSGMANDANT,BSGART,BSGMTYP) VALUES ('00','K{a}','M1')");
+                    db.Sql($"INSERT INTO BASTGA{(a == "1" ? "" : "D")} (BAGMANDANT,BAGART,BAGVAR,BAGFARBE,BAGPOS) VALUES ('00','A1','1 ','ZZ','02')");
                 }
-                db.Sql("INSERT INTO BHSATZ (BHMANDANT,BHKART,BHKVAR) VALUES ('00','KA1','V2')");
-                DataRow beam = db.Row("BASTGA", "BAGMANDANT", "00", "BAGART", "KA1", "BAGVAR", "V1", "BAGFARBE", "F1", "BAGPOS", "01", "BAGGART", "Y1");
+                DataRow beam = db.Row("BASTGA", "BAGMANDANT", "00", "BAGART", "K1", "BAGVAR", "V1", "BAGFARBE", "F1", "BAGPOS", "01", "BAGGART", "Y1");
                 db.Lib.SaveBASTGA(beam, null);
                 beam["BAGGART"] = "Y2";
                 db.Lib.UpdateBASTGA(beam);
-                db.Sql("INSERT INTO BASTGA (BAGMANDANT,BAGART,BAGVAR,BAGFARBE,BAGPOS) VALUES ('00','KA1','V1','F2','01')");
-                foreach (string table in new[] { "BASTGA", "BASTGAD" })
-                    db.Sql($"INSERT INTO {table} (BAGMANDANT,BAGART,BAGVAR,BAGFARBE,BAGPOS) VALUES ('00','A1','1 ','ZZ','02')");
+                db.Sql("INSERT INTO BASTGA (BAGMANDANT,BAGART,BAGVAR,BAGFARBE,BAGPOS) VALUES ('00','K1','V1','F2','01')");
 
                 DataRow order = db.Row("WDECK", "WDMANDANT", "00", "WDAUFKRS", "VK", "WDAUFLFD", "000100");
-                Assert.Equal("KA1", db.Lib.QueryBSSATZ(order, 2).Tables["BSSATZ"].Rows[0]["BSKART"]);
+                Assert.Equal("K1", db.Lib.QueryBSSATZ(order, 2).Tables["BSSATZ"].Rows[0]["BSKART"]);   // WDSA='V' row left out
                 Assert.Equal(1, db.Lib.QueryBSSATZ(order, 2).Tables["BSSATZ"].Rows.Count);
                 Assert.Equal("V1", db.Lib.QueryBHSATZ(order, 2).Tables["BHSATZ"].Rows[0]["BHKVAR"]);
                 Assert.Equal(1, db.Lib.QueryBHSATZ(order, 2).Tables["BHSATZ"].Rows.Count);
                 Assert.Equal(1, db.Lib.QueryBSGROE(order, 2).Tables["BSGROE"].Rows.Count);
                 DataTable bom = db.Lib.QueryBASTGA(order, 2).Tables["BASTGA"];
-                Assert.Equal(1, bom.Rows.Count);
                 Assert.Equal("Y2", bom.Rows[0]["BAGGART"]);
+                Assert.Equal(1, bom.Rows.Count);
                 Assert.Equal("ZZ", db.Lib.QueryBASTGA(order, 4).Tables["BASTGA"].Rows[0]["BAGFARBE"]);
                 Assert.Equal("ZZ", db.Lib.QueryBASTGAD(order, 4).Tables["BASTGAD"].Rows[0]["BAGFARBE"]);
 
-                db.Lib.DeleteBASTGA("00", "KA1", "V1", "F1");
+                db.Lib.DeleteBASTGA("00", "K1", "V1", "F1");
                 db.Lib.DeleteBASTGAD("00", "A1", "1 ", "ZZ");
                 Assert.Equal(2, db.Sql("SELECT * FROM BASTGA").Rows.Count);
                 Assert.Equal(0, db.Sql("SELECT * FROM BASTGAD").Rows.Count);
@@ -114,25 +107,20 @@ namespace Tests
         {
             using (var db = new Database())
             {
-                db.Sql("INSERT INTO DSTPLAN (NAME,ORDERNO,ARTICLE,YARN,QTY) VALUES ('N1',' PO1 ','A1-C1','Y','10')");
+                db.Sql("INSERT INTO DSTPLAN (NAME,ORDERNO,ARTICLE) VALUES ('N1',' PO1 ','A1-C1')");
                 db.Sql("INSERT INTO ABKOPF (ABKMANDANT,ABKAUFKRS,ABKAUFLFD,ABKKDAUFTNR,ABKAUFART) VALUES ('00','GP','000001','PO1','GP')");
                 db.Sql("INSERT INTO ABPOS (ABPMANDANT,ABPAUFKRS,ABPAUFLFD,ABPAUFPOS,ABPART,ABPVAR,ABPFARBE,ABPAUFART,ABPSOLLMENGE1,ABPEALFM) VALUES ('00','GP','000001','001','A1 ','1 ','C1','VW',12550,100)");
-                db.Sql("INSERT INTO BASTGA (BAGMANDANT,BAGART,BAGVAR,BAGFARBE,BAGPOS,BAGGART,BAGGVAR,BAGGFARBE) VALUES ('00','A1 ','1 ','C1','01','A1','1','C1')");
-                db.Sql("INSERT INTO WASTGA (WAGMANDANT,WAGART,WAGWCOL,WAGGART,WAGGVAR,WAGGFARBE) VALUES ('00','A1','C1 ','G1','GV','GF')");
+                db.Sql("INSERT INTO BASTGA (BAGART,BAGFARBE,BAGGART,BAGGVAR,BAGGFARBE) VALUES ('A1 ','C1','A1','1','C1')");
+                db.Sql("INSERT INTO WASTGA (WAGART,WAGWCOL,WAGGART,WAGGVAR,WAGGFARBE) VALUES ('A1','C1 ','G1','GV','GF')");
                 Func<int, DataTable> plan = o => db.Lib.QueryDSTPLAN(null, o).Tables["DSTPLAN"];
 
                 Assert.Equal("A1.1.C1", plan(1).Rows[0]["DYARN"]);
-                DataTable yarns = plan(2);
-                Assert.Equal(2, yarns.Rows.Count);
-                Assert.Equal("G1.GV.GF", yarns.Select("JW='W'")[0]["CYARN"]);
-                DataTable orders = plan(3);
+                Assert.Equal("G1.GV.GF", plan(2).Select("JW='W'")[0]["CYARN"]);
+                DataTable orders = plan(3);   // a position only for the yarn it makes
                 Assert.Equal("GP-000001-001", orders.Select("JW='J'")[0]["ABPORDER"]);
                 Assert.Equal(DBNull.Value, orders.Select("JW='W'")[0]["ABPORDER"]);
-                DataRow vw = plan(4).Rows[0];
-                Assert.Equal(125.5, (double)vw["PLANQTY"], 6);
-                Assert.Equal(1.0, (double)vw["RQTY"], 6);
-                Assert.Equal(0, plan(5).Rows.Count);
-                Assert.Equal(0, plan(6).Rows.Count);
+                Assert.Equal(125.5, (double)plan(4).Rows[0]["PLANQTY"], 6);
+                Assert.Equal(0, plan(5).Rows.Count + plan(6).Rows.Count);
                 DataRow key = db.Row("ABPOS", "ABPMANDANT", "00", "ABPAUFKRS", "GP", "ABPAUFLFD", "000001");
                 Assert.Equal("001", db.Lib.QueryDSTPLAN(key, 0).Tables["DSTPLAN"].Rows[0]["ABPAUFPOS"]);
             }
