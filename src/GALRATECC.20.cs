@@ -513,8 +513,7 @@ namespace OBVEZO.DataBase.Tools
             UpdateICC_ABPOS_MCO(myRow, 1, "50.24");
         }
         /// <summary>
-        /// Looks up BASTGA by option 1 and maps dwData onto the found or new row, but does not
-        /// track whether a record was found.
+        /// Looks up BASTGA by option 1 and maps dwData onto the found or new row.
         /// </summary>
         public void SaveBASTGA(DataRow dwData, DataRow dwDispo)
         {
@@ -535,9 +534,8 @@ namespace OBVEZO.DataBase.Tools
                 }
             }
             MapBASTGA(ref myRow, dwData);
-            // This saver inserts whether or not a matching record was found, then updates the same
-            // row. A record that already exists is therefore sent to InsertBASTGA as well.
-            InsertBASTGA(myRow, "50.24");
+            // A record that the query did not find is inserted, then the row is updated.
+            if (myRow.RowState == DataRowState.Detached) InsertBASTGA(myRow, "50.24");
             UpdateBASTGA(myRow, "50.24");
         }
         public void SaveBASTGAD(DataRow dwData, DataRow dwDispo)
@@ -559,9 +557,8 @@ namespace OBVEZO.DataBase.Tools
                 }
             }
             MapBASTGAD(ref myRow, dwData);
-            // As in SaveBASTGA, the insert runs even when the query found a record, and the update
-            // follows.
-            InsertBASTGAD(myRow, "50.24");
+            // As in SaveBASTGA, only a record that the query did not find is inserted.
+            if (myRow.RowState == DataRowState.Detached) InsertBASTGAD(myRow, "50.24");
             UpdateBASTGAD(myRow, "50.24");
         }
 

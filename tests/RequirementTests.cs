@@ -80,7 +80,8 @@ namespace Tests
                 DataRow beam = db.Row("BASTGA", "BAGMANDANT", "00", "BAGART", "K1", "BAGVAR", "V1", "BAGFARBE", "F1", "BAGPOS", "01", "BAGGART", "Y1");
                 db.Lib.SaveBASTGA(beam, null);
                 beam["BAGGART"] = "Y2";
-                db.Lib.UpdateBASTGA(beam);
+                db.Lib.SaveBASTGA(beam, null);
+                Assert.Equal(1, db.Lib.QueryBASTGA(beam, 1).Tables["BASTGA"].Rows.Count);
                 db.Sql("INSERT INTO BASTGA (BAGMANDANT,BAGART,BAGVAR,BAGFARBE,BAGPOS) VALUES ('00','K1','V1','F2','01')");
 
                 DataRow order = db.Row("WDECK", "WDMANDANT", "00", "WDAUFKRS", "VK", "WDAUFLFD", "000100");
