@@ -175,7 +175,7 @@ namespace OBVEZO.DataBase.Tools
             // characters, key "AB" gives "00" + "AB" + 19 spaces + "V", which is 24 characters. A
             // key longer than 21 characters loses its tail.
             string vsdschl = "00" + Left(key + "                       ", 21) + "V";
-            aworkcommandTemp.CommandText = " SELECT *  FROM SDDAT" +
+            aworkcommandTemp.CommandText = " DELETE FROM SDDAT" +
                                            " WHERE SDSA=:SDSA " +
                                            " AND SDKEY =:SDKEY";
             aworkcommandTemp.Parameters.Add("SDSA", OracleType.NVarChar).Value = sdkey;

@@ -180,6 +180,8 @@ namespace System.Data.OracleClient
             sql = Regex.Replace(sql, @"\bSTRAGG\s*\(", "GROUP_CONCAT(", RegexOptions.IgnoreCase);
             sql = Regex.Replace(sql, @"\bUPDATE\s+(\w+)\s+(?!SET\b)(\w+)\s+SET\b", "UPDATE $1 AS $2 SET", RegexOptions.IgnoreCase);
             sql = Regex.Replace(sql, @"\bDELETE\s+(?!FROM\b)(\w+)\s+WHERE\b", "DELETE FROM $1 WHERE", RegexOptions.IgnoreCase);
+            // Oracle binds * tighter than ||, SQLite the other way round: bracket a product by a number before ||.
+            sql = Regex.Replace(sql, @"(\w+\((?>[^()]+|\((?<d>)|\)(?<-d>))*(?(d)(?!))\)|\w+)\s*\*\s*([\d.]+)\s*\|\|", "($1*$2)||");
             sql = Regex.Replace(sql, @"\bSET\s*\(([^)]*)\)\s*=", m => "SET (" + Regex.Replace(m.Groups[1].Value, @"\b\w+\.", "") + ")=", RegexOptions.IgnoreCase);
             Match limit = Regex.Match(sql, @"(\bAND\s+)?\bROWNUM\s*<\s*(\d+)(\s+AND\b)?", RegexOptions.IgnoreCase);
             if (limit.Success)
