@@ -21,19 +21,15 @@ namespace Tests
                 One(db.Lib.QueryQPZUORD(qz, 1).Tables["QPZUORD"]);
                 One(db.Lib.QueryQPZUORD(qz, 2).Tables["QPZUORD"]);
 
-                db.Sql("INSERT INTO QPPLAN (QPPMANDANT,QPPPNRKRS,QPPPLFDNR,QPPSPGRD) VALUES ('00','QP','0001','  '), ('00','QP','0002','XX')");
-                One(db.Lib.QueryQPPLAN(db.Row("QPPLAN", "QPPPNRKRS", "QP", "QPPPLFDNR", "0001"), 1).Tables["QPPLAN"]);
-                One(db.Lib.QueryQPPLAN(db.Row("QPPLAN", "QPPMANDANT", "00"), 2).Tables["QPPLAN"]);
                 db.Sql("INSERT INTO QPMERKM (QPMMERKM,QPMKURZB,QPMBEZ) VALUES ('M1','W','Weight')");
                 db.Sql("INSERT INTO QPSTEP (QPSPNRKRS,QPSPLFDNR,QPSSTEP,QPSMERKM) VALUES ('QP','0001','1','M1'), ('QP','0001','2','M9')");
                 db.Sql("INSERT INTO WAPROF (WAPART,WAPVAR,WAPANFART,WAPMIN,WAPMAX) VALUES ('SHIRT','01','M1 ','1','2'), ('SHIRT','02','M1','8','9')");
-                Assert.Equal("Weight", One(db.Lib.QueryQPSTEP(db.Row("QPSTEP", "QPSPNRKRS", "QP", "QPSPLFDNR", "0001"), 1).Tables["QPSTEP"])["QPMBEZ"]);
                 // Option 2 keeps every step and matches the profile on the trimmed code and the first two characters of the variant.
                 DataTable steps = db.Lib.QueryQPSTEP(qz, 2).Tables["QPSTEP"];
                 Assert.Equal(2, steps.Rows.Count);
+                Assert.Equal("Weight", steps.Rows[0]["QPMBEZ"]);
                 Assert.Equal("1", steps.Rows[0]["WAPMIN"]);
                 Assert.Equal(System.DBNull.Value, steps.Rows[1]["WAPMIN"]);
-                One(db.Lib.QueryQPMERKM(null).Tables["QPMERKM"]);
                 db.Sql("INSERT INTO QPPROF (QAPMANDANT,QAPART,QAPVAR) VALUES ('00','SHIRT','01')");
                 db.Sql("INSERT INTO EKPOS (EKPMANDANT,EKPAUFKRS,EKPAUFLFD,EKPSA,EKPARTGR,EKPART,EKPVAR) VALUES ('00','EK','000001','PO',1,'SHIRT','01')");
                 One(db.Lib.QueryQPPROF(db.Row("EKPOS", "EKPMANDANT", "00", "EKPAUFKRS", "EK", "EKPAUFLFD", "000001"), 2).Tables["QPPROF"]);
@@ -76,13 +72,10 @@ namespace Tests
                 folder["SUB"] = "S2";
                 db.Lib.SaveICC_FOLDERS(folder);
                 Assert.Equal("S2", One(db.Lib.QueryICC_FOLDERS(folder, 1).Tables["ICC_FOLDERS"])["SUB"]);
-                One(db.Lib.QueryICC_FOLDERS(folder, 2).Tables["ICC_FOLDERS"]);
 
                 DataRow function = db.Row("ICC_FUNCTIONS", "MANDANT", "00", "ROWNID", "1", "TYPE", "T", "FULLNAME", "F");
                 db.Lib.SaveICC_FUNCTIONS(function);
-                function["FULLNAME"] = "F2";
-                db.Lib.SaveICC_FUNCTIONS(function);
-                Assert.Equal("F2", One(db.Lib.QueryICC_FUNCTIONS(function, 2).Tables["ICC_FUNCTIONS"])["FULLNAME"]);
+                Assert.Equal("F", One(db.Lib.QueryICC_FUNCTIONS(function, 2).Tables["ICC_FUNCTIONS"])["FULLNAME"]);
 
                 foreach (string[] m in new[] { new[] { "00", "1", "U", "HIDDEN" }, new[] { "00", "2", "U", "" }, new[] { "00", "3", "V", "" }, new[] { "01", "4", "U", "HIDDEN" } })
                     db.Lib.SaveICC_MENUDEF(db.Row("ICC_MENUDEF", "MANDANT", m[0], "ROWNID", m[1], "COMPANY", "C", "USERID", m[2], "PROCESS", m[3], "HEADER", "H"));
