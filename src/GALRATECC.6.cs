@@ -301,6 +301,8 @@ namespace OBVEZO.DataBase.Tools
                     myCommand.Parameters.Add("ABAVKAUFKRS", OracleType.NVarChar).Value = dwData["ABAVKAUFKRS"].ToString();
                     myCommand.Parameters.Add("ABAVKAUFLFD", OracleType.NVarChar).Value = dwData["ABAVKAUFLFD"].ToString();
                     myCommand.Parameters.Add("ABAVKAUFPOS", OracleType.NVarChar).Value = dwData["ABAVKAUFPOS"].ToString();
+                    myCommand.Parameters.Add("ABACOLORREF", OracleType.NVarChar).Value = dwData["ABACOLORREF"].ToString();
+                    myCommand.Parameters.Add("ABPSPGRD", OracleType.NVarChar).Value = dwData["ABAVKAUFKRS"].ToString();
 
                     break;
                 case 20:
@@ -335,7 +337,7 @@ namespace OBVEZO.DataBase.Tools
                                             " WHERE FDMANDANT=:FDMANDANT " +
                                             " AND FDART=:FDART AND FDVAR=:FDVAR and FDFARBE=:FDFARBE and FDGROE=:FDGROE " +
                                             " AND ABPART=:ABPART " +
-                                          " ORDER BY ABAQTYRESERVE,ABAQTYALLOCATE,LSLIEFNA,ABAVKAUFKRS,ABAVKAUFLFD,ABAVKAUFPOS";
+                                          " ORDER BY FDAUFKRS,FDAUFLFD,FDAUFPOS";
                     myCommand.Parameters.Add("FDMANDANT", OracleType.NVarChar).Value = dwData["FDMANDANT"].ToString();
                     myCommand.Parameters.Add("FDART", OracleType.NVarChar).Value = dwData["FDART"].ToString();
                     myCommand.Parameters.Add("FDVAR", OracleType.NVarChar).Value = dwData["FDVAR"].ToString();

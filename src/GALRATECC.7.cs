@@ -63,7 +63,7 @@ namespace OBVEZO.DataBase.Tools
             switch (option)
             {
                 case 1:
-                    Cmd.CommandText = "SELECT * FROM ICC_ABPOS_MCO  WHERE ABCOID=: ABCOID";
+                    Cmd.CommandText = "SELECT * FROM ICC_ABPOS_MCO  WHERE ABCOID=:ABCOID";
                     Cmd.Parameters.Add("ABCOID", OracleType.NVarChar).Value = dwData["ABCOID"].ToString();
                     break;
                 case 2:
@@ -385,7 +385,6 @@ namespace OBVEZO.DataBase.Tools
                     Cmd.CommandText = "   SELECT DISTINCT  P.ABPAUFKRS,P.ABPAUFLFD,P.ABPAUFPOS,P.ABPART,P.ABPFARBE,P.ABPGROE "+
                                       "FROM FSSTUELI S "+
                                       "JOIN FDECK FD ON FDART=FSSMART " +
-                                      "JOIN FDECK ON FDART=FSSMART " +
                                       "JOIN ABPOS P ON ABPAUFKRS=FDAUFKRS AND ABPAUFLFD=FDAUFLFD AND ABPAUFPOS=FDAUFPOS " +
                                       "WHERE FSSMANDANT=:FSSMANDANT  AND  FSSMART=:FSSMART ";
                      Cmd.Parameters.Add("FSSMANDANT", OracleType.NVarChar).Value = dwData["FSSMANDANT"].ToString();

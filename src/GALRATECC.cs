@@ -233,7 +233,7 @@ namespace OBVEZO.DataBase.Tools {
             int iType = option;
             if (iType == 1)
             {
-                Cmd6.CommandText = "DELETE FROM ABAUFM WHERE    ABAMANDANT=:ABAMANDANT AND ABAAUFKRS=:ABAAUFKRS AND ABAAUFLFD=:ABAAUFLFD AND ABAAUFPOS=:ABAAUFPOS";
+                Cmd6.CommandText = "DELETE FROM ABAUFM WHERE    ABAMANDANT=:ABAMANDANT AND ABAAUFKRS=:ABAAUFKRS AND ABAAUFLFD=:ABAAUFLFD AND ABAAUFPOS=:ABAAUFPOS AND ABAAPOS=:ABAAPOS";
                 Cmd6.Parameters.Add("ABAMANDANT", OracleType.NVarChar).Value = dwData["ABAMANDANT"];
                 Cmd6.Parameters.Add("ABAAUFKRS", OracleType.NVarChar).Value = dwData["ABAAUFKRS"];
                 Cmd6.Parameters.Add("ABAAUFLFD", OracleType.NVarChar).Value = dwData["ABAAUFLFD"];
