@@ -95,7 +95,7 @@ namespace OBVEZO.DataBase.Tools
             Connect2Proxy(cmd);
         }
 
-        public void InsertABAUFM(DataRow dwData, string ITXDBVERSION = "50.24") { InsertKeys("ABAUFM", dwData, "ABAMANDANT", "ABAAUFKRS", "ABAAUFLFD", "ABAAUFPOS", "ABAAPOS"); }
+        public void InsertABAUFM(DataRow dwData, string ITXDBVERSION = "50.24") { InsertKeys("ABAUFM", dwData, "ABAMANDANT", "ABAAUFTYP", "ABAAUFKRS", "ABAAUFLFD", "ABAAUFPOS", "ABAAPOS"); }
         public void InsertABFOLGE(DataRow dwData, string ITXDBVERSION = "50.24") { InsertKeys("ABFOLGE", dwData, "ABFMANDANT", "ABFAUFKRS", "ABFAUFLFD", "ABFAUFPOS", "ABFAFOLGE"); }
         public void InsertABKOPF(DataRow dwData, string ITXDBVERSION = "50.24") { InsertKeys("ABKOPF", dwData, "ABKMANDANT", "ABKAUFKRS", "ABKAUFLFD"); }
         public void InsertABPOS(DataRow dwData, string ITXDBVERSION = "50.24") { InsertKeys("ABPOS", dwData, "ABPMANDANT", "ABPAUFKRS", "ABPAUFLFD", "ABPAUFPOS"); }
