@@ -71,5 +71,99 @@ namespace Tests
                     Assert.Equal(0L, db.Sql("SELECT COUNT(*) FROM " + table).Rows[0][0]);
             }
         }
+
+        [Fact]
+        public void Order_work_tables_are_saved_read_and_deleted()
+        {
+            using (var db = new Database())
+            {
+                var lib = db.Lib;
+                DataRow fs = db.Row("ICC_ABPOSFS", "KRS", "FA", "LFD", "000123", "ART", "SHIRT", "VAR", "V", "FARBE", "RED", "DELDAT", "20200101", "REMARK", "new");
+                DataRow mco = db.Row("ICC_ABPOS_MCO", "ABCOID", "C1", "KRS", "FA", "LFD", "000123", "ART", "SHIRT", "CONTROL", "new");
+                lib.SaveICC_ABPOSFS(fs); lib.SaveICC_ABPOS_MCO(mco);
+                fs["REMARK"] = "changed"; mco["CONTROL"] = "changed";
+                lib.SaveICC_ABPOSFS(fs); lib.SaveICC_ABPOS_MCO(mco);
+
+                DataTable found = lib.QueryICC_ABPOSFS(fs, 1).Tables["ICC_ABPOSFS"];
+                Assert.Equal(1, found.Rows.Count);
+                Assert.Equal("changed", found.Rows[0]["REMARK"]);
+                Assert.Equal(1, lib.QueryICC_ABPOSFS(null, 2).Tables["ICC_ABPOSFS"].Rows.Count);
+                found = lib.QueryICC_ABPOS_MCO(mco, 1).Tables["ICC_ABPOS_MCO"];
+                Assert.Equal(1, found.Rows.Count);
+                Assert.Equal("changed", found.Rows[0]["CONTROL"]);
+                // UpdateICC_ABPOS_MCO writes only the figures, and the insert only ABCOID: the
+                // article is laid out here, as the work table's builder does.
+                db.Sql("UPDATE ICC_ABPOS_MCO SET ART='SHIRT'");
+                mco["ART"] = "HIR";
+                Assert.Equal(1, lib.QueryICC_ABPOS_MCO(mco, 2).Tables["ICC_ABPOS_MCO"].Rows.Count);
+
+                db.Sql("INSERT INTO ICC_ABPOS_MAT (ABID,KRS,LFD,ART,ABEND,KOLL,SECTION) VALUES ('M1','FA','000123','SHIRT','E','K1','A1'),('M2','FA','000123','PANTS','E','K1','B2'),('M3','FA','000123','SHIRT','E','K1','C3')");
+                DataRow mat = lib.QueryICC_ABPOS_MAT(db.Row("ICC_ABPOS_MAT", "ABID", "M1"), 1).Tables["ICC_ABPOS_MAT"].Rows[0];
+                mat["PHOTOLINK"] = "a.jpg";
+                lib.UpdateICC_ABPOS_MAT(mat);
+                Assert.Equal(2, lib.QueryICC_ABPOS_MAT(db.Row("ICC_ABPOS_MAT", "ABEND", "E", "KOLL", "K1", "ARTDES", "'A1', B2"), 4).Tables["ICC_ABPOS_MAT"].Rows.Count);
+                Assert.Equal("a.jpg", lib.QueryICC_ABPOS_MAT(mat, 1).Tables["ICC_ABPOS_MAT"].Rows[0]["PHOTOLINK"]);
+                lib.DeleteICC_ABPOS_MAT(mat, 2);
+                Assert.Equal("PANTS", db.Sql("SELECT ART FROM ICC_ABPOS_MAT").Rows[0][0]);
+                lib.DeleteICC_ABPOS_MAT(mat, 3);
+                lib.DeleteICC_ABPOSFS("00", "FA", "000123");
+                Assert.Equal(0L, db.Sql("SELECT COUNT(*) FROM ICC_ABPOS_MAT").Rows[0][0]);
+                Assert.Equal(0L, db.Sql("SELECT COUNT(*) FROM ICC_ABPOSFS").Rows[0][0]);
+            }
+        }
+
+        // Four size lines S, M, L, XL of one colour: planned (ABPSOLLMENGE7), made (ABPEALFM) and
+        // ABPSOLLMENGE5 quantities, stored times 100, and two prices of the order.
+        private static void LayOutSizes(Database db)
+        {
+            db.Sql("INSERT INTO ABPOS (ABPMANDANT,ABPAUFKRS,ABPAUFLFD,ABPAUFPOS,ABPART,ABPVAR,ABPFARBE,ABPGROE,ABPSOLLMENGE7,ABPEALFM,ABPSOLLMENGE5,ABPERLDAT,ABPERLKZ) VALUES " +
+                "('00','FA','000123','001','SHIRT','V','RED','S      ',1000,800,100,'20240101','J')," +
+                "('00','FA','000123','002','SHIRT','V','RED','M      ',2000,1500,200,'20240301',' ')," +
+                "('00','FA','000123','003','SHIRT','V','RED','L      ',3000,2500,300,'20240201','J')," +
+                "('00','FA','000123','004','SHIRT','V','RED','XL     ',4000,3500,400,'20240101','J')");
+            db.Sql("INSERT INTO ABPR (ARMANDANT,ARAUFKRS,ARAUFLFD,ARAUFPOS,ARWERT) VALUES ('00','FA','000123','001',2.5),('00','FA','000123','002',4)");
+        }
+
+        [Fact]
+        public void UpdateICC_ABPOS_MCO_steps_recompute_sizes_totals_open_quantity_price_and_end()
+        {
+            using (var db = new Database())
+            {
+                LayOutSizes(db);
+                db.Sql("INSERT INTO ICC_ABPOS_MCO (ABCOID,KRS,LFD,ART,VAR,FARBE) VALUES ('C1','FA','000123','SHIRT','V','RED'),('C2','FA','000123','SHIRT','V','BLUE')");
+                DataRow any = db.Row("ICC_ABPOS_MCO");
+                foreach (int step in new[] { 2, 3, 4, 5, 6, 7, 8, 9999 }) db.Lib.UpdateICC_ABPOS_MCO(any, step);
+
+                DataRow c1 = db.Sql("SELECT * FROM ICC_ABPOS_MCO WHERE ABCOID='C1'").Rows[0];
+                double[] expected = { 8, 10, 15, 20, 25, 30, 35, 40, 83, 100, -17, 4 };
+                string[] columns = { "S", "SP", "M", "MP", "L", "LP", "XL", "XLP", "QTY", "QTYP", "DQTY", "MPRICE" };
+                for (int i = 0; i < columns.Length; i++) Assert.Equal(expected[i], (double)c1[columns[i]], 9);
+                Assert.Equal("20240301", c1["ENDDATE"]);
+                Assert.Equal(" ", c1["END"]);
+                // A colour without size lines keeps no sizes, but still gets the order's price.
+                DataRow c2 = db.Sql("SELECT * FROM ICC_ABPOS_MCO WHERE ABCOID='C2'").Rows[0];
+                Assert.Equal(System.DBNull.Value, c2["S"]);
+                Assert.Equal(4.0, c2["MPRICE"]);
+            }
+        }
+
+        [Fact]
+        public void UpdateICC_ABPOS_MAT_steps_recompute_sizes_totals_ratios_and_value()
+        {
+            using (var db = new Database())
+            {
+                LayOutSizes(db);
+                db.Sql("DELETE FROM ABPOS WHERE ABPGROE='XL     '");
+                db.Sql("INSERT INTO ICC_ABPOS_MAT (ABID,KRS,LFD,ABPART,ABPVAR,ABPFARBE,XL,XLP,XLY,PCQTY) VALUES ('M1','FA','000123','SHIRT','V','RED',9,9,9,45)");
+                DataRow any = db.Row("ICC_ABPOS_MAT");
+                foreach (int step in new[] { 19, 20, 21, 22, 23, 24, 25, 8, 9 }) db.Lib.UpdateICC_ABPOS_MAT(any, step);
+
+                DataRow m = db.Sql("SELECT * FROM ICC_ABPOS_MAT").Rows[0];
+                // XL has no line any more, so step 19 leaves it at 0.
+                double[] expected = { 8, 10, 1, 15, 20, 2, 25, 30, 3, 0, 0, 0, 48, 60, 6, 60, -12, 15, 25, 4, 240 };
+                string[] columns = { "S", "SP", "SY", "M", "MP", "MY", "L", "LP", "LY", "XL", "XLP", "XLY", "TQTY", "TQTYP", "TQTYD", "PQTY", "DQTY", "PCDQTY", "PCRATIO", "MPRICE", "ARWERT" };
+                for (int i = 0; i < columns.Length; i++) Assert.Equal(expected[i], (double)m[columns[i]], 9);
+            }
+        }
     }
 }
