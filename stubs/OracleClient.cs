@@ -159,9 +159,9 @@ namespace System.Data.OracleClient
 
         // Binds by name; a parameter that the statement does not use is left out. Oracle stores an
         // empty string as NULL.
-        internal SqliteCommand ToSqlite()
+        internal SqliteCommand ToSqlite(string text = null)
         {
-            string sql = Adapt(CommandText ?? "");
+            string sql = Adapt(text ?? CommandText ?? "");
             var command = new SqliteCommand(sql, connection.Sqlite);
             var used = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
             foreach (Match name in Regex.Matches(sql, @"(?<![:\w]):(\w+)")) used.Add(name.Groups[1].Value);
@@ -202,7 +202,32 @@ namespace System.Data.OracleClient
         // float), and a column of an expression, which has no declared type, as object.
         public int Fill(DataSet dataSet)
         {
-            using (SqliteCommand sqlite = command.ToSqlite())
+            for (string sql = command.CommandText; ;)
+                try { return Fill(dataSet, sql); }
+                catch (SqliteException e) when (DropOuterGroupBy(ref sql, e.Message)) { }
+        }
+
+        // SQLite can't read an outer query's column in a subquery's GROUP BY, as Oracle can. Within
+        // one run of the subquery such a column is constant, so it is dropped from the GROUP BY
+        // list and the statement runs again.
+        private static bool DropOuterGroupBy(ref string sql, string error)
+        {
+            Match column = Regex.Match(error, @"no such column: ([\w.]+)");
+            if (!column.Success) return false;
+            string adapted = Regex.Replace(sql, @"\bGROUP\s+BY\s+([\w.]+(?:\s*,\s*[\w.]+)*)", m =>
+            {
+                var items = new List<string>(Regex.Split(m.Groups[1].Value, @"\s*,\s*"));
+                items.RemoveAll(item => item.Equals(column.Groups[1].Value, StringComparison.OrdinalIgnoreCase));
+                return items.Count == 0 ? "" : "GROUP BY " + string.Join(",", items);
+            }, RegexOptions.IgnoreCase);
+            if (adapted == sql) return false;
+            sql = adapted;
+            return true;
+        }
+
+        private int Fill(DataSet dataSet, string sql)
+        {
+            using (SqliteCommand sqlite = command.ToSqlite(sql))
             using (SqliteDataReader reader = sqlite.ExecuteReader())
             {
                 if (reader.FieldCount == 0) return 0;

@@ -165,5 +165,83 @@ namespace Tests
                 for (int i = 0; i < columns.Length; i++) Assert.Equal(expected[i], (double)m[columns[i]], 9);
             }
         }
+
+        [Fact]
+        public void UpdateICC_ABAUFM_options_recompute_ratio_standard_quantity_prices_and_actuals()
+        {
+            using (var db = new Database())
+            {
+                var lib = db.Lib;
+                db.Sql("INSERT INTO ICC_ABAUFM (ABAID,ABAMANDANT,ABAVKAUFKRS,ABAVKAUFLFD,ABAVKAUFPOS,ABPART,ABPVAR,ABPFARBE,ABPGROE,ABAART,ABAVAR,ABAFARBE,ABAGROE,ABAQTYRESERVE,ABAAUFTYP,ABAAUFKRS,ABAAUFLFD,ABAAUFPOS) " +
+                    "VALUES ('1','00','FA','000123','002','SHIRT','V','RED','M      ','FAB','V','BLUE','G',7,'P','EK','000009','001')");
+                db.Sql("INSERT INTO FSSTUELI (FSSART,FSSFARBE,FSSMART,FSSMFARBE,FSSVERBR,FSSVBFKT,FSSVERL,FSSVBME,FSSZUSCHN) VALUES ('SHIRT','RED','FAB','BLUE',1500,1000,500,'M','A')");
+                db.Sql("INSERT INTO ICC_ABPOS_MCO (ABCOID,KRS,LFD,ART,VAR,FARBE,S,M) VALUES ('C1','FA','000123','SHIRT','V','RED',8,15)");
+                db.Sql("INSERT INTO WASTAMM (WAART,WABIND) VALUES ('FAB','125  ')");
+                db.Sql("INSERT INTO FSEINK (FEART,FEFARBE,FEGROE,FEPREIS1,FEMINBSLM1) VALUES ('FAB','          ','       ',5000,10),('FAB','BLUE','       ',3000,10),('FAB','BLUE','G',1000,10)");
+                db.Sql("INSERT INTO EKPOS (EKPAUFKRS,EKPAUFLFD,EKPAUFPOS,EKPSA,EKPPRME) VALUES ('EK','000009','001','PO',12500)");
+                db.Sql("INSERT INTO FBEW (FBWMANDANT,FBWAUFTYP,FBWAUFKRS,FBWAUFLFD,FBWAUFPOS,FBWART,FBWFARBE,FBWGROE,FBWFC,FBWBS,FBWME) VALUES " +
+                    "('00','V','FA','000123','002','FAB','BLUE','G','AV25    ',13,12345),('00','V','FA','000123','002','FAB','BLUE','G','AV25    ',13,55),('00','V','FA','000123','002','FAB','BLUE','G','AV25    ',14,999)");
+                DataRow any = db.Row("ICC_ABAUFM");
+                System.Func<string, object> read = column => db.Sql("SELECT " + column + " FROM ICC_ABAUFM").Rows[0][0];
+
+                // RATIO = 1500 * 1000 * 1e-6 * (1 + 500 * 1e-4) * 1e-3 = 0.001575.
+                lib.UpdateICC_ABAUFM(any, 21);
+                Assert.Equal(0.001575, (double)read("RATIO"), 12);
+                Assert.Equal("M", read("UM"));
+                // The position is size M: option 51 (S) leaves it, option 52 takes M = 15 of
+                // ICC_ABPOS_MCO, not S = 8.
+                lib.UpdateICC_ABAUFM(any, 51);
+                Assert.Equal(System.DBNull.Value, read("QTYSTD"));
+                lib.UpdateICC_ABAUFM(any, 52);
+                Assert.Equal(15 * 0.001575, (double)read("QTYSTD"), 12);
+                Assert.Equal(7.0, read("QTYPLAN"));
+                lib.UpdateICC_ABAUFM(any, 22);
+                Assert.Equal(125.0, read("PRSTD"));
+                double[] prices = { 5, 3, 1 };
+                for (int i = 0; i < 3; i++) { lib.UpdateICC_ABAUFM(any, 24 + i); Assert.Equal(prices[i], (double)read("PRSTD"), 9); }
+                lib.UpdateICC_ABAUFM(any, 23);
+                Assert.Equal(12.5, (double)read("PREK"), 9);
+                lib.UpdateICC_ABAUFM(any, 41);
+                Assert.Equal(124.0, (double)read("QTYACT"), 9);
+
+                lib.UpdateICC_ABAUFM("EK", "00", "EK", "000009", "001");
+                DataRow freed = db.Sql("SELECT * FROM ICC_ABAUFM").Rows[0];
+                Assert.Equal("N", freed["ABAAUFTYP"]);
+                Assert.Equal("      ", freed["ABAAUFLFD"]);
+                Assert.Equal(0.0, freed["ABAQTYRESERVE"]);
+            }
+        }
+
+        [Fact]
+        public void Queries_on_order_work_tables_split_by_status_and_reach_positions_through_FDECK()
+        {
+            using (var db = new Database())
+            {
+                var lib = db.Lib;
+                db.Sql("INSERT INTO ABPOS (ABPMANDANT,ABPAUFKRS,ABPAUFLFD,ABPAUFPOS,ABPART,ABPSPGRD) VALUES ('00','FA','000123','002','SHIRT','10'),('00','FA','000123','003','SHIRT','ZZ')");
+                db.Sql("INSERT INTO ICC_ABAUFM (ABAID,ABAMANDANT,ABAAUFTYP,ABAVKAUFKRS,ABAVKAUFLFD,ABAVKAUFPOS,ABAART,ABAVAR,ABAFARBE,ABAGROE,ABACOLORREF,ABPART) VALUES " +
+                    "('1','00','N','FA','000123','002','FAB','V','BLUE','G','C1','SHIRT'),('2','00','N','FA','000123','003','FAB','V','BLUE','G','C1','SHIRT')");
+                db.Sql("INSERT INTO FDECK (FDMANDANT,FDAUFKRS,FDAUFLFD,FDAUFPOS,FDART,FDVAR,FDFARBE,FDGROE) VALUES ('00','FA','000123','003','FAB','V','BLUE','G'),('00','FA','000123','002','FAB','V','BLUE','G')");
+                db.Sql("INSERT INTO FSSTUELI (FSSMANDANT,FSSART,FSSMART) VALUES ('00','SHIRT','FAB')");
+                DataRow second = db.Sql("SELECT * FROM ICC_ABAUFM WHERE ABAID='2'").Rows[0];
+
+                // Options 12 and 14 split the rows at ABPSPGRD, which is compared with the bound
+                // ABAVKAUFKRS ('FA'); option 19 is 14 for one sales position.
+                Assert.Equal("1", lib.QueryICC_ABAUFM(second, 12).Tables["ICC_ABAUFM"].Rows[0]["ABAID"]);
+                Assert.Equal("2", lib.QueryICC_ABAUFM(second, 14).Tables["ICC_ABAUFM"].Rows[0]["ABAID"]);
+                DataTable found = lib.QueryICC_ABAUFM(second, 19).Tables["ICC_ABAUFM"];
+                Assert.Equal(1, found.Rows.Count);
+                Assert.Equal("2", found.Rows[0]["ABAID"]);
+
+                DataRow fd = db.Row("FDECK", "FDMANDANT", "00", "FDART", "FAB", "FDVAR", "V", "FDFARBE", "BLUE", "FDGROE", "G");
+                fd.Table.Columns.Add("ABPART"); fd["ABPART"] = "SHIRT";
+                found = lib.QueryICC_ABAUFM(fd, 23).Tables["ICC_ABAUFM"];
+                Assert.Equal(new object[] { "002", "003" }, new[] { found.Rows[0]["FDAUFPOS"], found.Rows[1]["FDAUFPOS"] });
+
+                DataRow bom = db.Row("ABPOS", "ABPMANDANT", "00");
+                bom.Table.Columns.Add("FSSMANDANT"); bom.Table.Columns.Add("FSSMART"); bom["FSSMANDANT"] = "00"; bom["FSSMART"] = "FAB";
+                Assert.Equal(2, lib.QueryABPOS(bom, 12).Tables["ABPOS"].Rows.Count);
+            }
+        }
     }
 }
