@@ -243,5 +243,37 @@ namespace Tests
                 Assert.Equal(2, lib.QueryABPOS(bom, 12).Tables["ABPOS"].Rows.Count);
             }
         }
+
+        [Fact]
+        public void SaveAPZUORD_raises_the_plan_change_counter_only_on_insert_and_InserAPZUORD_fills_defaults()
+        {
+            using (var db = new Database())
+            {
+                var lib = db.Lib;
+                db.Sql("INSERT INTO APKOPF (APKMANDANT,APKANRKRS,APKALFDNR,APKAENDZL) VALUES ('00','AP','000001','3')");
+                db.Sql("INSERT INTO WDECK (WDMANDANT,WDAUFKRS,WDAUFLFD,WDART) VALUES ('00','FA','000123','SHIRT')");
+                var table = new DataTable();
+                foreach (string c in new[] { "APZMANDANT", "APZART", "APZVAR", "APZANRKRS", "APZALFDNR", "APZSTUFE", "APZPRIO" }) table.Columns.Add(c);
+                DataRow link = table.Rows.Add("00", "SHIRT", "V", "AP", "000001", "1", "1");
+                lib.SaveAPZUORD(link, null);
+                link["APZPRIO"] = "2";
+                lib.SaveAPZUORD(link, null);
+
+                Assert.Equal("2", lib.QueryAPZUORD(link, 1).Tables["APZUORD"].Rows[0]["APZPRIO"]);
+                Assert.Equal("4", lib.QueryAPKOPF("AP", "000001").Tables["APKOPF"].Rows[0]["APKAENDZL"]);
+                Assert.Equal("SHIRT", lib.QueryAPZUORD(db.Row("WDECK", "WDMANDANT", "00", "WDAUFKRS", "FA", "WDAUFLFD", "000123"), 2).Tables["APZUORD"].Rows[0]["APZART"]);
+
+                // The insert alone gives each column its default, up to the last ones (the
+                // Save's update then writes the caller's row over them).
+                link["APZSTUFE"] = "2";
+                lib.InserAPZUORD(link);
+                DataRow saved = lib.QueryAPZUORD(link, 1).Tables["APZUORD"].Rows[0];
+                Assert.Equal("00000000", saved["APZKUNDNR"]);
+                Assert.Equal("          ", saved["APZZUSATZ50"]);
+                Assert.Equal("000000", saved["APZZALFDNR4"]);
+                Assert.Equal("NILL    ", saved["APZNEUBEN"]);
+                Assert.Equal("20120811", saved["APZNEUDAT"]);
+            }
+        }
     }
 }
