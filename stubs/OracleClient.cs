@@ -178,6 +178,8 @@ namespace System.Data.OracleClient
         {
             sql = Regex.Replace(sql, @"\b(utl_raw|OBVEZO)\.", "", RegexOptions.IgnoreCase);
             sql = Regex.Replace(sql, @"\bSTRAGG\s*\(", "GROUP_CONCAT(", RegexOptions.IgnoreCase);
+            // Oracle's TRIM gives NULL for an all-blank text, so TRIM(x) IS NULL also finds blanks.
+            sql = Regex.Replace(sql, @"\bTRIM\(([^()]*)\)(\s*IS\s+(NOT\s+)?NULL)", "NULLIF(TRIM($1),'')$2", RegexOptions.IgnoreCase);
             sql = Regex.Replace(sql, @"\bUPDATE\s+(\w+)\s+(?!SET\b)(\w+)\s+SET\b", "UPDATE $1 AS $2 SET", RegexOptions.IgnoreCase);
             sql = Regex.Replace(sql, @"\bDELETE\s+(?!FROM\b)(\w+)\s+WHERE\b", "DELETE FROM $1 WHERE", RegexOptions.IgnoreCase);
             sql = Regex.Replace(sql, @"\bSET\s*\(([^)]*)\)\s*=", m => "SET (" + Regex.Replace(m.Groups[1].Value, @"\b\w+\.", "") + ")=", RegexOptions.IgnoreCase);
