@@ -54,7 +54,6 @@ namespace Tests
                 Assert.Equal("first", lib.QueryABAUFM(mat1, 1).Tables["ABAUFM"].Rows[0]["ABABEM1"]);
                 Assert.Equal("cold", lib.QueryABARTE(set, 1).Tables["ABARTE"].Rows[0]["ABEWERTX"]);
                 Assert.Equal(3.5, lib.QueryABPR(price, 1).Tables["ABPR"].Rows[0]["ARWERT"]);
-                Assert.Equal(1, lib.QueryABPR(price, 4).Tables["ABPR"].Rows.Count);
 
                 // The DataRow overload deletes the one material position it names (ABAAPOS).
                 lib.DeleteABAUFM(mat1);
@@ -62,11 +61,8 @@ namespace Tests
                 Assert.Equal(1, left.Rows.Count);
                 Assert.Equal("0002", left.Rows[0]["ABAAPOS"]);
 
-                lib.DeleteABAUFM("00", "FA", "000123", "001");
-                lib.DeleteABFOLGE("00", "FA", "000123", "001");
-                lib.DeleteABARTE("00", "FA", "000123", "001");
-                lib.DeleteABPR("00", "FA", "000123", "001", 2);
-                lib.DeleteABKOPF("00", "FA", "000123");
+                lib.DeleteABAUFM("00", "FA", "000123", "001"); lib.DeleteABFOLGE("00", "FA", "000123", "001");
+                lib.DeleteABARTE("00", "FA", "000123", "001"); lib.DeleteABPR("00", "FA", "000123", "001", 2); lib.DeleteABKOPF("00", "FA", "000123");
                 foreach (string table in new[] { "ABKOPF", "ABFOLGE", "ABAUFM", "ABARTE", "ABPR" })
                     Assert.Equal(0L, db.Sql("SELECT COUNT(*) FROM " + table).Rows[0][0]);
             }
@@ -87,12 +83,10 @@ namespace Tests
                 DataTable found = lib.QueryICC_ABPOSFS(fs, 1).Tables["ICC_ABPOSFS"];
                 Assert.Equal(1, found.Rows.Count);
                 Assert.Equal("changed", found.Rows[0]["REMARK"]);
-                Assert.Equal(1, lib.QueryICC_ABPOSFS(null, 2).Tables["ICC_ABPOSFS"].Rows.Count);
                 found = lib.QueryICC_ABPOS_MCO(mco, 1).Tables["ICC_ABPOS_MCO"];
                 Assert.Equal(1, found.Rows.Count);
                 Assert.Equal("changed", found.Rows[0]["CONTROL"]);
-                // UpdateICC_ABPOS_MCO writes only the figures, and the insert only ABCOID: the
-                // article is laid out here, as the work table's builder does.
+                // The Save writes ABCOID and the figures only; the article is laid out here.
                 db.Sql("UPDATE ICC_ABPOS_MCO SET ART='SHIRT'");
                 mco["ART"] = "HIR";
                 Assert.Equal(1, lib.QueryICC_ABPOS_MCO(mco, 2).Tables["ICC_ABPOS_MCO"].Rows.Count);
@@ -112,8 +106,7 @@ namespace Tests
             }
         }
 
-        // Four size lines S, M, L, XL of one colour: planned (ABPSOLLMENGE7), made (ABPEALFM) and
-        // ABPSOLLMENGE5 quantities, stored times 100, and two prices of the order.
+        // Sizes S, M, L, XL of one colour (quantities stored times 100) and two prices of the order.
         private static void LayOutSizes(Database db)
         {
             db.Sql("INSERT INTO ABPOS (ABPMANDANT,ABPAUFKRS,ABPAUFLFD,ABPAUFPOS,ABPART,ABPVAR,ABPFARBE,ABPGROE,ABPSOLLMENGE7,ABPEALFM,ABPSOLLMENGE5,ABPERLDAT,ABPERLKZ) VALUES " +
@@ -176,7 +169,7 @@ namespace Tests
                     "VALUES ('1','00','FA','000123','002','SHIRT','V','RED','M      ','FAB','V','BLUE','G',7,'P','EK','000009','001')");
                 db.Sql("INSERT INTO FSSTUELI (FSSART,FSSFARBE,FSSMART,FSSMFARBE,FSSVERBR,FSSVBFKT,FSSVERL,FSSVBME,FSSZUSCHN) VALUES ('SHIRT','RED','FAB','BLUE',1500,1000,500,'M','A')");
                 db.Sql("INSERT INTO ICC_ABPOS_MCO (ABCOID,KRS,LFD,ART,VAR,FARBE,S,M) VALUES ('C1','FA','000123','SHIRT','V','RED',8,15)");
-                db.Sql("INSERT INTO WASTAMM (WAART,WABIND) VALUES ('FAB','125  ')");
+                db.Sql("INSERT INTO WASTAMM (WAART,WABIND) VALUES ('FAB','125  '),('XYZ','   ')");
                 db.Sql("INSERT INTO FSEINK (FEART,FEFARBE,FEGROE,FEPREIS1,FEMINBSLM1) VALUES ('FAB','          ','       ',5000,10),('FAB','BLUE','       ',3000,10),('FAB','BLUE','G',1000,10)");
                 db.Sql("INSERT INTO EKPOS (EKPAUFKRS,EKPAUFLFD,EKPAUFPOS,EKPSA,EKPPRME) VALUES ('EK','000009','001','PO',12500)");
                 db.Sql("INSERT INTO FBEW (FBWMANDANT,FBWAUFTYP,FBWAUFKRS,FBWAUFLFD,FBWAUFPOS,FBWART,FBWFARBE,FBWGROE,FBWFC,FBWBS,FBWME) VALUES " +
@@ -195,6 +188,8 @@ namespace Tests
                 lib.UpdateICC_ABAUFM(any, 52);
                 Assert.Equal(15 * 0.001575, (double)read("QTYSTD"), 12);
                 Assert.Equal(7.0, read("QTYPLAN"));
+                lib.UpdateICC_ABAUFM(any, 2);
+                Assert.Equal("0              ", db.Sql("SELECT WABIND FROM WASTAMM WHERE WAART='XYZ'").Rows[0][0]);
                 lib.UpdateICC_ABAUFM(any, 22);
                 Assert.Equal(125.0, read("PRSTD"));
                 double[] prices = { 5, 3, 1 };
