@@ -91,6 +91,13 @@ namespace System.Data.OracleClient
             public override object Invoke(object[] args) { return IsNull(args[0]) ? null : (object)Math.Truncate(Number(args[0])); }
         }
 
+        // Trims blanks as SQLite does, but reads a number as Oracle writes it: 250.0 as "250".
+        [SqliteFunction(Name = "TRIM", Arguments = 1, FuncType = FunctionType.Scalar)]
+        private sealed class TrimText : SqliteFunction
+        {
+            public override object Invoke(object[] args) { return IsNull(args[0]) ? null : Text(args[0]).Trim(' '); }
+        }
+
         [SqliteFunction(Name = "CAST_TO_RAW", Arguments = 1, FuncType = FunctionType.Scalar)]
         private sealed class CastToRaw : SqliteFunction
         {

@@ -192,6 +192,9 @@ namespace Tests
                 Assert.Equal("0              ", db.Sql("SELECT WABIND FROM WASTAMM WHERE WAART='XYZ'").Rows[0][0]);
                 lib.UpdateICC_ABAUFM(any, 22);
                 Assert.Equal(125.0, read("PRSTD"));
+                db.Sql("INSERT INTO WAFARBEN (WAFART,WAFZUSATZ,WAFZUABAK,WAFBEZ) VALUES ('FAB','BLUE',250,'Blue')");
+                lib.UpdateICC_ABAUFM(any, 27);
+                Assert.Equal(new object[] { 2.5, "Blue" }, new[] { read("PRSTD"), read("CDES") });
                 double[] prices = { 5, 3, 1 };
                 for (int i = 0; i < 3; i++) { lib.UpdateICC_ABAUFM(any, 24 + i); Assert.Equal(prices[i], (double)read("PRSTD"), 9); }
                 lib.UpdateICC_ABAUFM(any, 23);
