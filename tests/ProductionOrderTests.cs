@@ -5,6 +5,11 @@ namespace Tests
 {
     public class ProductionOrderTests
     {
+        private static DataRow One(DataSet found)
+        {
+            Assert.Equal(1, found.Tables[0].Rows.Count);
+            return found.Tables[0].Rows[0];
+        }
         [Fact]
         public void SaveABPOS_inserts_a_new_position_then_updates_it()
         {
@@ -46,20 +51,18 @@ namespace Tests
                 head["ABKKUNDNR"] = "K2"; step["ABFKST"] = "SEW"; mat2["ABABEM1"] = "changed"; set["ABEWERTX"] = "cold"; price["ARWERT"] = 3.5;
                 lib.SaveABKOPF(head); lib.SaveABFOLGE(step); lib.SaveABAUFM(mat2); lib.SaveABARTE(set); lib.SaveABPR(price);
 
-                Assert.Equal("K2", lib.QueryABKOPF(head, 1).Tables["ABKOPF"].Rows[0]["ABKKUNDNR"]);
+                Assert.Equal("K2", One(lib.QueryABKOPF(head, 1))["ABKKUNDNR"]);
                 head["ABKKDAUFTNR"] = "12345678";
                 Assert.Equal(1, lib.QueryABKOPF(head, 3).Tables["ABKOPF"].Rows.Count);
-                Assert.Equal("SEW", lib.QueryABFOLGE("00", "FA", "000123", "001").Tables["ABFOLGE"].Rows[0]["ABFKST"]);
-                Assert.Equal("changed", lib.QueryABAUFM(mat2, 1).Tables["ABAUFM"].Rows[0]["ABABEM1"]);
-                Assert.Equal("first", lib.QueryABAUFM(mat1, 1).Tables["ABAUFM"].Rows[0]["ABABEM1"]);
-                Assert.Equal("cold", lib.QueryABARTE(set, 1).Tables["ABARTE"].Rows[0]["ABEWERTX"]);
-                Assert.Equal(3.5, lib.QueryABPR(price, 1).Tables["ABPR"].Rows[0]["ARWERT"]);
+                Assert.Equal("SEW", One(lib.QueryABFOLGE("00", "FA", "000123", "001"))["ABFKST"]);
+                Assert.Equal("changed", One(lib.QueryABAUFM(mat2, 1))["ABABEM1"]);
+                Assert.Equal("first", One(lib.QueryABAUFM(mat1, 1))["ABABEM1"]);
+                Assert.Equal("cold", One(lib.QueryABARTE(set, 1))["ABEWERTX"]);
+                Assert.Equal(3.5, One(lib.QueryABPR(price, 1))["ARWERT"]);
 
                 // The DataRow overload deletes the one material position it names (ABAAPOS).
                 lib.DeleteABAUFM(mat1);
-                DataTable left = lib.QueryABAUFM(mat1, 5).Tables["ABAUFM"];
-                Assert.Equal(1, left.Rows.Count);
-                Assert.Equal("0002", left.Rows[0]["ABAAPOS"]);
+                Assert.Equal("0002", One(lib.QueryABAUFM(mat1, 5))["ABAAPOS"]);
 
                 lib.DeleteABAUFM("00", "FA", "000123", "001"); lib.DeleteABFOLGE("00", "FA", "000123", "001");
                 lib.DeleteABARTE("00", "FA", "000123", "001"); lib.DeleteABPR("00", "FA", "000123", "001", 2); lib.DeleteABKOPF("00", "FA", "000123");
@@ -80,23 +83,19 @@ namespace Tests
                 fs["REMARK"] = "changed"; mco["CONTROL"] = "changed";
                 lib.SaveICC_ABPOSFS(fs); lib.SaveICC_ABPOS_MCO(mco);
 
-                DataTable found = lib.QueryICC_ABPOSFS(fs, 1).Tables["ICC_ABPOSFS"];
-                Assert.Equal(1, found.Rows.Count);
-                Assert.Equal("changed", found.Rows[0]["REMARK"]);
-                found = lib.QueryICC_ABPOS_MCO(mco, 1).Tables["ICC_ABPOS_MCO"];
-                Assert.Equal(1, found.Rows.Count);
-                Assert.Equal("changed", found.Rows[0]["CONTROL"]);
+                Assert.Equal("changed", One(lib.QueryICC_ABPOSFS(fs, 1))["REMARK"]);
+                Assert.Equal("changed", One(lib.QueryICC_ABPOS_MCO(mco, 1))["CONTROL"]);
                 // The Save writes ABCOID and the figures only; the article is laid out here.
                 db.Sql("UPDATE ICC_ABPOS_MCO SET ART='SHIRT'");
                 mco["ART"] = "HIR";
                 Assert.Equal(1, lib.QueryICC_ABPOS_MCO(mco, 2).Tables["ICC_ABPOS_MCO"].Rows.Count);
 
                 db.Sql("INSERT INTO ICC_ABPOS_MAT (ABID,KRS,LFD,ART,ABEND,KOLL,SECTION) VALUES ('M1','FA','000123','SHIRT','E','K1','A1'),('M2','FA','000123','PANTS','E','K1','B2'),('M3','FA','000123','SHIRT','E','K1','C3')");
-                DataRow mat = lib.QueryICC_ABPOS_MAT(db.Row("ICC_ABPOS_MAT", "ABID", "M1"), 1).Tables["ICC_ABPOS_MAT"].Rows[0];
+                DataRow mat = One(lib.QueryICC_ABPOS_MAT(db.Row("ICC_ABPOS_MAT", "ABID", "M1"), 1));
                 mat["PHOTOLINK"] = "a.jpg";
                 lib.UpdateICC_ABPOS_MAT(mat);
                 Assert.Equal(2, lib.QueryICC_ABPOS_MAT(db.Row("ICC_ABPOS_MAT", "ABEND", "E", "KOLL", "K1", "ARTDES", "'A1', B2"), 4).Tables["ICC_ABPOS_MAT"].Rows.Count);
-                Assert.Equal("a.jpg", lib.QueryICC_ABPOS_MAT(mat, 1).Tables["ICC_ABPOS_MAT"].Rows[0]["PHOTOLINK"]);
+                Assert.Equal("a.jpg", One(lib.QueryICC_ABPOS_MAT(mat, 1))["PHOTOLINK"]);
                 lib.DeleteICC_ABPOS_MAT(mat, 2);
                 Assert.Equal("PANTS", db.Sql("SELECT ART FROM ICC_ABPOS_MAT").Rows[0][0]);
                 lib.DeleteICC_ABPOS_MAT(mat, 3);
@@ -225,15 +224,13 @@ namespace Tests
 
                 // Options 12 and 14 split the rows at ABPSPGRD, which is compared with the bound
                 // ABAVKAUFKRS ('FA'); option 19 is 14 for one sales position.
-                Assert.Equal("1", lib.QueryICC_ABAUFM(second, 12).Tables["ICC_ABAUFM"].Rows[0]["ABAID"]);
-                Assert.Equal("2", lib.QueryICC_ABAUFM(second, 14).Tables["ICC_ABAUFM"].Rows[0]["ABAID"]);
-                DataTable found = lib.QueryICC_ABAUFM(second, 19).Tables["ICC_ABAUFM"];
-                Assert.Equal(1, found.Rows.Count);
-                Assert.Equal("2", found.Rows[0]["ABAID"]);
+                Assert.Equal("1", One(lib.QueryICC_ABAUFM(second, 12))["ABAID"]);
+                Assert.Equal("2", One(lib.QueryICC_ABAUFM(second, 14))["ABAID"]);
+                Assert.Equal("2", One(lib.QueryICC_ABAUFM(second, 19))["ABAID"]);
 
                 DataRow fd = db.Row("FDECK", "FDMANDANT", "00", "FDART", "FAB", "FDVAR", "V", "FDFARBE", "BLUE", "FDGROE", "G");
                 fd.Table.Columns.Add("ABPART"); fd["ABPART"] = "SHIRT";
-                found = lib.QueryICC_ABAUFM(fd, 23).Tables["ICC_ABAUFM"];
+                DataTable found = lib.QueryICC_ABAUFM(fd, 23).Tables["ICC_ABAUFM"];
                 Assert.Equal(new object[] { "002", "003" }, new[] { found.Rows[0]["FDAUFPOS"], found.Rows[1]["FDAUFPOS"] });
 
                 DataRow bom = db.Row("ABPOS", "ABPMANDANT", "00");
@@ -257,15 +254,15 @@ namespace Tests
                 link["APZPRIO"] = "2";
                 lib.SaveAPZUORD(link, null);
 
-                Assert.Equal("2", lib.QueryAPZUORD(link, 1).Tables["APZUORD"].Rows[0]["APZPRIO"]);
-                Assert.Equal("4", lib.QueryAPKOPF("AP", "000001").Tables["APKOPF"].Rows[0]["APKAENDZL"]);
-                Assert.Equal("SHIRT", lib.QueryAPZUORD(db.Row("WDECK", "WDMANDANT", "00", "WDAUFKRS", "FA", "WDAUFLFD", "000123"), 2).Tables["APZUORD"].Rows[0]["APZART"]);
+                Assert.Equal("2", One(lib.QueryAPZUORD(link, 1))["APZPRIO"]);
+                Assert.Equal("4", One(lib.QueryAPKOPF("AP", "000001"))["APKAENDZL"]);
+                Assert.Equal("SHIRT", One(lib.QueryAPZUORD(db.Row("WDECK", "WDMANDANT", "00", "WDAUFKRS", "FA", "WDAUFLFD", "000123"), 2))["APZART"]);
 
                 // The insert alone gives each column its default, up to the last ones (the
                 // Save's update then writes the caller's row over them).
                 link["APZSTUFE"] = "2";
                 lib.InserAPZUORD(link);
-                DataRow saved = lib.QueryAPZUORD(link, 1).Tables["APZUORD"].Rows[0];
+                DataRow saved = One(lib.QueryAPZUORD(link, 1));
                 Assert.Equal("00000000", saved["APZKUNDNR"]);
                 Assert.Equal("          ", saved["APZZUSATZ50"]);
                 Assert.Equal("000000", saved["APZZALFDNR4"]);
