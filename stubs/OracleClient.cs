@@ -190,6 +190,9 @@ namespace System.Data.OracleClient
             sql = Regex.Replace(sql, @"\bUPDATE\s+(\w+)\s+(?!SET\b)(\w+)\s+SET\b", "UPDATE $1 AS $2 SET", RegexOptions.IgnoreCase);
             sql = Regex.Replace(sql, @"\bDELETE\s+(?!FROM\b)(\w+)\s+WHERE\b", "DELETE FROM $1 WHERE", RegexOptions.IgnoreCase);
             sql = Regex.Replace(sql, @"\bSET\s*\(([^)]*)\)\s*=", m => "SET (" + Regex.Replace(m.Groups[1].Value, @"\b\w+\.", "") + ")=", RegexOptions.IgnoreCase);
+            // Oracle sorts NULL as the highest value: last going up, first going down.
+            sql = Regex.Replace(sql, @"\bORDER\s+BY\s+[\w.]+(\s+(ASC|DESC)\b)?(\s*,\s*[\w.]+(\s+(ASC|DESC)\b)?)*", m =>
+                Regex.Replace(m.Value, @"([\w.]+)(\s+(ASC|DESC)\b)?(?=\s*(,|$))", t => t.Groups[1].Value == "BY" ? t.Value : t.Value + (t.Groups[3].Value.ToUpper() == "DESC" ? " NULLS FIRST" : " NULLS LAST")), RegexOptions.IgnoreCase);
             Match limit = Regex.Match(sql, @"(\bAND\s+)?\bROWNUM\s*<\s*(\d+)(\s+AND\b)?", RegexOptions.IgnoreCase);
             if (limit.Success)
             {

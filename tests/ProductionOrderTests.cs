@@ -216,8 +216,8 @@ namespace Tests
             {
                 var lib = db.Lib;
                 db.Sql("INSERT INTO ABPOS (ABPMANDANT,ABPAUFKRS,ABPAUFLFD,ABPAUFPOS,ABPART,ABPSPGRD) VALUES ('00','FA','000123','002','SHIRT','10'),('00','FA','000123','003','SHIRT','ZZ')");
-                db.Sql("INSERT INTO ICC_ABAUFM (ABAID,ABAMANDANT,ABAAUFTYP,ABAVKAUFKRS,ABAVKAUFLFD,ABAVKAUFPOS,ABAART,ABAVAR,ABAFARBE,ABAGROE,ABACOLORREF,ABPART) VALUES " +
-                    "('1','00','N','FA','000123','002','FAB','V','BLUE','G','C1','SHIRT'),('2','00','N','FA','000123','003','FAB','V','BLUE','G','C1','SHIRT')");
+                db.Sql("INSERT INTO ICC_ABAUFM (ABAID,ABAMANDANT,ABAAUFTYP,ABAVKAUFKRS,ABAVKAUFLFD,ABAVKAUFPOS,ABAART,ABAVAR,ABAFARBE,ABAGROE,ABACOLORREF,ABPART,LSLIEFNA) VALUES " +
+                    "('1','00','N','FA','000123','002','FAB','V','BLUE','G','C1','SHIRT',NULL),('2','00','N','FA','000123','003','FAB','V','BLUE','G','C1','SHIRT','L')");
                 db.Sql("INSERT INTO FDECK (FDMANDANT,FDAUFKRS,FDAUFLFD,FDAUFPOS,FDART,FDVAR,FDFARBE,FDGROE) VALUES ('00','FA','000123','003','FAB','V','BLUE','G'),('00','FA','000123','002','FAB','V','BLUE','G')");
                 db.Sql("INSERT INTO FSSTUELI (FSSMANDANT,FSSART,FSSMART) VALUES ('00','SHIRT','FAB')");
                 DataRow second = db.Sql("SELECT * FROM ICC_ABAUFM WHERE ABAID='2'").Rows[0];
@@ -227,6 +227,8 @@ namespace Tests
                 Assert.Equal("1", One(lib.QueryICC_ABAUFM(second, 12))["ABAID"]);
                 Assert.Equal("2", One(lib.QueryICC_ABAUFM(second, 14))["ABAID"]);
                 Assert.Equal("2", One(lib.QueryICC_ABAUFM(second, 19))["ABAID"]);
+                // Option 26 sorts by supplier name, and a row without one comes last, as in Oracle.
+                Assert.Equal("2", lib.QueryICC_ABAUFM(second, 26).Tables[0].Rows[0]["ABAID"]);
 
                 DataRow fd = db.Row("FDECK", "FDMANDANT", "00", "FDART", "FAB", "FDVAR", "V", "FDFARBE", "BLUE", "FDGROE", "G");
                 fd.Table.Columns.Add("ABPART"); fd["ABPART"] = "SHIRT";
