@@ -91,6 +91,13 @@ namespace System.Data.OracleClient
             public override object Invoke(object[] args) { return IsNull(args[0]) ? null : (object)Math.Truncate(Number(args[0])); }
         }
 
+        // Trims blanks as SQLite does, but reads a number as Oracle writes it: 250.0 as "250".
+        [SqliteFunction(Name = "TRIM", Arguments = 1, FuncType = FunctionType.Scalar)]
+        private sealed class TrimText : SqliteFunction
+        {
+            public override object Invoke(object[] args) { return IsNull(args[0]) ? null : Text(args[0]).Trim(' '); }
+        }
+
         [SqliteFunction(Name = "CAST_TO_RAW", Arguments = 1, FuncType = FunctionType.Scalar)]
         private sealed class CastToRaw : SqliteFunction
         {
@@ -159,9 +166,9 @@ namespace System.Data.OracleClient
 
         // Binds by name; a parameter that the statement does not use is left out. Oracle stores an
         // empty string as NULL.
-        internal SqliteCommand ToSqlite()
+        internal SqliteCommand ToSqlite(string text = null)
         {
-            string sql = Adapt(CommandText ?? "");
+            string sql = Adapt(text ?? CommandText ?? "");
             var command = new SqliteCommand(sql, connection.Sqlite);
             var used = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
             foreach (Match name in Regex.Matches(sql, @"(?<![:\w]):(\w+)")) used.Add(name.Groups[1].Value);
@@ -178,13 +185,16 @@ namespace System.Data.OracleClient
         {
             sql = Regex.Replace(sql, @"\b(utl_raw|OBVEZO)\.", "", RegexOptions.IgnoreCase);
             sql = Regex.Replace(sql, @"\bSTRAGG\s*\(", "GROUP_CONCAT(", RegexOptions.IgnoreCase);
+            // Oracle's TRIM gives NULL for an all-blank text, so TRIM(x) IS NULL also finds blanks.
+            sql = Regex.Replace(sql, @"\bTRIM\(([^()]*)\)(\s*IS\s+(NOT\s+)?NULL)", "NULLIF(TRIM($1),'')$2", RegexOptions.IgnoreCase);
             sql = Regex.Replace(sql, @"\bUPDATE\s+(\w+)\s+(?!SET\b)(\w+)\s+SET\b", "UPDATE $1 AS $2 SET", RegexOptions.IgnoreCase);
             sql = Regex.Replace(sql, @"\bDELETE\s+(?!FROM\b)(\w+)\s+WHERE\b", "DELETE FROM $1 WHERE", RegexOptions.IgnoreCase);
             // Oracle binds * tighter than ||, SQLite the other way round: bracket a product by a number before ||.
             sql = Regex.Replace(sql, @"(\w+\((?>[^()]+|\((?<d>)|\)(?<-d>))*(?(d)(?!))\)|\w+)\s*\*\s*([\d.]+)\s*\|\|", "($1*$2)||");
             sql = Regex.Replace(sql, @"\bSET\s*\(([^)]*)\)\s*=", m => "SET (" + Regex.Replace(m.Groups[1].Value, @"\b\w+\.", "") + ")=", RegexOptions.IgnoreCase);
-            // Oracle's TRIM of an all-blank value is NULL; SQLite's is ''.
-            sql = Regex.Replace(sql, @"\bTRIM\s*\(([\w.]+)\)\s+IS\s+(NOT\s+)?NULL\b", "NULLIF(TRIM($1),'') IS $2NULL", RegexOptions.IgnoreCase);
+            // Oracle sorts NULL as the highest value: last going up, first going down.
+            sql = Regex.Replace(sql, @"\bORDER\s+BY\s+[\w.]+(\s+(ASC|DESC)\b)?(\s*,\s*[\w.]+(\s+(ASC|DESC)\b)?)*", m =>
+                Regex.Replace(m.Value, @"([\w.]+)(\s+(ASC|DESC)\b)?(?=\s*(,|$))", t => t.Groups[1].Value == "BY" ? t.Value : t.Value + (t.Groups[3].Value.ToUpper() == "DESC" ? " NULLS FIRST" : " NULLS LAST")), RegexOptions.IgnoreCase);
             Match limit = Regex.Match(sql, @"(\bAND\s+)?\bROWNUM\s*<\s*(\d+)(\s+AND\b)?", RegexOptions.IgnoreCase);
             if (limit.Success)
             {
@@ -206,7 +216,32 @@ namespace System.Data.OracleClient
         // float), and a column of an expression, which has no declared type, as object.
         public int Fill(DataSet dataSet)
         {
-            using (SqliteCommand sqlite = command.ToSqlite())
+            for (string sql = command.CommandText; ;)
+                try { return Fill(dataSet, sql); }
+                catch (SqliteException e) when (DropOuterGroupBy(ref sql, e.Message)) { }
+        }
+
+        // SQLite can't read an outer query's column in a subquery's GROUP BY, as Oracle can. Within
+        // one run of the subquery such a column is constant, so it is dropped from the GROUP BY
+        // list and the statement runs again.
+        private static bool DropOuterGroupBy(ref string sql, string error)
+        {
+            Match column = Regex.Match(error, @"no such column: ([\w.]+)");
+            if (!column.Success) return false;
+            string adapted = Regex.Replace(sql, @"\bGROUP\s+BY\s+([\w.]+(?:\s*,\s*[\w.]+)*)", m =>
+            {
+                var items = new List<string>(Regex.Split(m.Groups[1].Value, @"\s*,\s*"));
+                items.RemoveAll(item => item.Equals(column.Groups[1].Value, StringComparison.OrdinalIgnoreCase));
+                return items.Count == 0 ? "" : "GROUP BY " + string.Join(",", items);
+            }, RegexOptions.IgnoreCase);
+            if (adapted == sql) return false;
+            sql = adapted;
+            return true;
+        }
+
+        private int Fill(DataSet dataSet, string sql)
+        {
+            using (SqliteCommand sqlite = command.ToSqlite(sql))
             using (SqliteDataReader reader = sqlite.ExecuteReader())
             {
                 if (reader.FieldCount == 0) return 0;
