@@ -388,7 +388,7 @@ namespace OBVEZO.DataBase.Tools
             if (ds1.Tables.Count > 0)
             {
                 dt = ds1.Tables[0];
-                dt.TableName = "GASTGA";
+                dt.TableName = "GZKON";
             }
 
             ds.Merge(ds1);
