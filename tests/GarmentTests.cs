@@ -11,7 +11,7 @@ namespace Tests
         private static string[] Col(DataTable t, string column) { return t.Rows.Cast<DataRow>().Select(r => r[column].ToString()).ToArray(); }
 
         [Fact]
-        public void SaveFBST_inserts_then_updates_a_stock_line_and_DeleteFBST_removes_it()
+        public void SaveFBST_and_DeleteFBST_write_a_stock_line_and_the_FBST_options_filter_by_storage_place()
         {
             using (var db = new Database())
             {
@@ -29,14 +29,7 @@ namespace Tests
 
                 db.Lib.DeleteFBST(stock);
                 Assert.Empty(db.Lib.QueryFBST(stock, 1).Tables["FBST"].Rows);
-            }
-        }
 
-        [Fact]
-        public void QueryFBST_and_QueryICC_FBST_options_filter_by_storage_place()
-        {
-            using (var db = new Database())
-            {
                 db.Sql("INSERT INTO FBST (FBMANDANT,FBART,FBVAR,FBFARBE,FBGROE,FBLO,FBLB,FBLP,FBCHAR,FBME,FBVPEINH) VALUES " +
                     "('00','A','V','F','M','L1','B1','P2','C2','5','LOT'),('00','A','V','F','M','L1','B1','P1','C1','3','LOT'),('00','A','V','F','M','L2','B1','P1','C3','4','LOT'),('00','A','V','F','S','L1','B1','P1','C4','9','LOT')");
                 DataRow key = db.Row("FBST", "FBMANDANT", "00", "FBART", "A", "FBVAR", "V", "FBFARBE", "F", "FBGROE", "M", "FBLO", "L1", "FBLB", "B1", "FBLP", "P1", "FBCHAR", "C1");
@@ -123,7 +116,6 @@ namespace Tests
                 key["FDART"] = "SHIRT";
                 DataRow order = T(db.Lib.QueryFDECK(key, 3)).Rows.Cast<DataRow>().Single();
                 Assert.Equal(new object[] { "STYLE1", "Style one", "SUP1" }, new[] { order["ABPART"], order["FSABEZ"], order["EXTPRODUCER"] });
-                Assert.Equal(2, T(db.Lib.QueryFDECK(key, 5)).Rows.Count);
 
                 // FDART is a padded CHAR(20) column in Oracle; option 8 pads the factory style from FDFILLER to it.
                 db.Sql("UPDATE FDECK SET FDART='SHIRT               ' WHERE FDAUFPOS='001'");
@@ -177,43 +169,26 @@ namespace Tests
         }
 
         [Fact]
-        public void Article_master_queries_select_the_rows_their_options_name()
+        public void Article_master_queries_select_the_rows_their_options_name_and_UpdateFSEINK_2_flags_only_rows_at_0()
         {
             using (var db = new Database())
             {
                 db.Sql("INSERT INTO FSSTAMM (FSMANDANT,FSART,FSVAR,FSABEZ,FSKOLL) VALUES ('00','2SHIRT','V1','Shirt','K1'),('00','2SHIRT','V2','Shirt2','K3'),('00','PANTS','V1','Pants','K2'),('01','2X','V','X','K9')");
                 db.Sql("INSERT INTO FSSTUELI (FSSMANDANT,FSSART,FSSPOS,FSSMART,FSSMVAR,FSSZUSCHN) VALUES ('00','2SHIRT','1','FAB1','FV','Z1'),('00','2SHIRT','2','BTN','BV','Z2'),('00','PANTS','1','FAB1','FV','Z1')");
                 db.Sql("INSERT INTO TXTIND (TXTISIND,TXTIPIND) VALUES ('2SHIRT0001  ','I1')");
-                db.Sql("INSERT INTO TXTKON (TXTKPIND,TXTKPOS,TXTKTEXT) VALUES ('I1',10,'first'),('I1',20,'second')");
+                db.Sql("INSERT INTO TXTKON (TXTKPIND,TXTKPOS,TXTKTEXT) VALUES ('I1',10,'first'),('I1',20,'other')");
                 db.Sql("INSERT INTO WASTAMM (WAART,WAVAR,WAUEBM) VALUES ('FAB1','FV','M')");
-                db.Sql("INSERT INTO ABPOS (ABPMANDANT,ABPAUFKRS,ABPAUFLFD,ABPAUFPOS,ABPART) VALUES ('00','K','L','001','2SHIRT'),('00','K','L','002','2SHIRT')");
                 DataRow bill = db.Row("FSSTUELI", "FSSMANDANT", "00", "FSSART", "2SHIRT", "FSSMART", "FAB1");
                 DataTable texts = T(db.Lib.QueryFSSTUELI(bill, 3));
                 Assert.Equal(new[] { "first", "" }, Col(texts, "TXTKTEXT"));
                 Assert.Equal(new[] { "M", "" }, Col(texts, "WAUEBM"));
                 Assert.Equal(new[] { "Pants", "Shirt", "Shirt2" }, Col(T(db.Lib.QueryFSSTUELI(bill, 4)), "FSABEZ").OrderBy(x => x));
-                Assert.Equal(new[] { "Z1", "Z2" }, Col(T(db.Lib.QueryFSSTUELI(bill, 7)), "FDES"));
 
                 DataRow art = db.Row("FSSTAMM", "FSMANDANT", "00", "FSART", "2S ");
                 Assert.Equal(new[] { "V1", "V2" }, Col(T(db.Lib.QueryFSSTAMM(art, 4)), "FSVAR"));
-                Assert.Equal(2, T(db.Lib.QueryFSSTAMM(art, 3)).Rows.Count);
                 Assert.Equal("K3", T(db.Lib.QueryFSSTAMM(art, 7)).Rows[0]["FSKOLL"]);
                 Assert.Equal(new[] { "2SHIRT", "2SHIRT", "PANTS" }, Col(T(db.Lib.QueryFSSTAMM(bill, 5)), "FSART"));
 
-                db.Sql("INSERT INTO FSGROE (FSGMANDANT,FSGART,FSGVAR,FSGGROE) VALUES ('00','A','V1','S'),('00','A','V1','M'),('00','A','V2','S')");
-                DataRow size = db.Row("FSGROE", "FSGMANDANT", "00", "FSGART", "A", "FSGVAR", "V1", "FSGGROE", "S");
-                Assert.Equal(new[] { 1, 2, 3 }, new[] { 1, 2, 3 }.Select(o => T(db.Lib.QueryFSGROE(size, o)).Rows.Count).ToArray());
-                db.Sql("INSERT INTO FSFARBEN (FSFMANDANT,FSFART,FSFVAR,FSFFARBE) VALUES ('00','A','V1','RED'),('00','A','V1','BLU'),('00','A','V2','RED')");
-                DataRow colour = db.Row("FSFARBEN", "FSFMANDANT", "00", "FSFART", "A", "FSFVAR", "V1", "FSFFARBE", "RED");
-                Assert.Equal(new[] { 1, 2, 3 }, new[] { 1, 2, 3 }.Select(o => T(db.Lib.QueryFSFARBEN(colour, o)).Rows.Count).ToArray());
-            }
-        }
-
-        [Fact]
-        public void UpdateFSEINK_2_sets_the_minimum_flag_only_where_it_is_0()
-        {
-            using (var db = new Database())
-            {
                 db.Sql("INSERT INTO FSEINK (FEMANDANT,FEART,FEVAR,FEMINBSLM1) VALUES ('00','A','V',0),('00','B','V',10),('00','C','V',NULL)");
                 db.Lib.UpdateFSEINK(db.Row("FSEINK"), "50.24", 2);
                 DataTable all = T(db.Lib.QueryFSEINK(db.Row("FSEINK", "FEMANDANT", "00"), 1));

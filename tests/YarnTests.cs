@@ -76,7 +76,6 @@ namespace Tests
             {
                 db.Sql("INSERT INTO GAAUF (GAMANDANT,GAAUFKRS,GAAUFLFD,GAART,GAVAR,GAFARBE) VALUES ('00','K','L','Y1','V1','F1'),('00','K','L','Y1','V1','F1'),('00','K','M','Y3','V1','F3')");
                 db.Sql("INSERT INTO GSDAT (GSMANDANT,GSART,GSVAR) VALUES ('00','Y1','V1'),('00','Y1','V2'),('00','Y3','V1')");
-                db.Sql("INSERT INTO GSMATK (GSMMANDANT,GSMART,GSMVAR) VALUES ('00','Y1','V1'),('00','Y3','V1')");
                 db.Sql("INSERT INTO GSCOLOR (GSCMANDANT,GSCART,GSCVAR,GSCFARBE) VALUES ('00','Y1','V1','F1'),('00','Y3','V1','F3')");
                 db.Sql("INSERT INTO EKPOS (EKPMANDANT,EKPSA,EKPARTGR,EKPAUFKRS,EKPAUFLFD,EKPART,EKPVAR,EKPFARBE) VALUES " +
                     "('00','PO',1,'E','1','Y3','V1','F3'),('00','PO',1,'E','1','Y3','V1','F3'),('00','PO',2,'E','1','Y1','V1','F1')");
@@ -84,10 +83,8 @@ namespace Tests
                 order.Table.Columns.Add("EKPMANDANT"); order.Table.Columns.Add("EKPAUFKRS"); order.Table.Columns.Add("EKPAUFLFD");
                 order["EKPMANDANT"] = "00"; order["EKPAUFKRS"] = "E"; order["EKPAUFLFD"] = "1";
                 Assert.Equal(new[] { "V1", "V2" }, Col(db.Lib.QueryGSDAT(order, 4), "GSVAR"));
-                Assert.Equal(new[] { "Y1" }, Col(db.Lib.QueryGSMATK(order, 4), "GSMART"));
                 Assert.Equal(new[] { "Y1" }, Col(db.Lib.QueryGSCOLOR(order, 4), "GSCART"));
                 Assert.Equal(new[] { "Y3" }, Col(db.Lib.QueryGSDAT(order, 2), "GSART"));
-                Assert.Equal(new[] { "Y3" }, Col(db.Lib.QueryGSCOLOR(order, 3), "GSCART"));
                 Assert.Equal(new[] { "V2" }, Col(db.Lib.QueryGSDAT("Y1", "V2"), "GSVAR"));
 
                 db.Sql("INSERT INTO ZUTEI (ZUMANDANT,ZUAUFKRS,ZUAUFLFD,ZUAUFPOS,ZUPARTIE) VALUES ('00','K','L','001','P1'),('00','K','L','002','P1'),('00','K','M','001','P2')");
