@@ -83,8 +83,9 @@ namespace OBVEZO.DataBase.Tools
         public void MapWTSCHUSS(ref DataRow dwDb, DataRow dwData) { MapColumns(dwDb, dwData); }
 
         /// <summary>
-        /// Creates the record with its key columns only; the Update that follows in each Save
-        /// writes the rest.
+        /// Creates the record with the columns that identify it (the key of the Update's WHERE, and
+        /// for ICC_ABPOS_MCO the position and article, which its Update does not write); the
+        /// Update that follows in each Save writes the rest.
         /// </summary>
         private void InsertKeys(string table, DataRow dwData, params string[] keys)
         {
@@ -122,7 +123,7 @@ namespace OBVEZO.DataBase.Tools
         public void InsertGSCOLOR(DataRow dwData, string ITXDBVERSION = "50.24") { InsertKeys("GSCOLOR", dwData, "GSCMANDANT", "GSCART", "GSCVAR", "GSCFARBE"); }
         public void InsertGZKON(DataRow dwData, string ITXDBVERSION = "50.24") { InsertKeys("GZKON", dwData, "GZKMANDANT", "GZKART", "GZKVAR", "GZKFARBE", "GZKPOS"); }
         public void InsertICC_ABPOSFS(DataRow dwData, string ITXDBVERSION = "50.24") { InsertKeys("ICC_ABPOSFS", dwData, "KRS", "LFD", "ART", "VAR", "FARBE"); }
-        public void InsertICC_ABPOS_MCO(DataRow dwData, int option, string ITXDBVERSION = "50.24") { InsertKeys("ICC_ABPOS_MCO", dwData, "ABCOID"); }
+        public void InsertICC_ABPOS_MCO(DataRow dwData, int option, string ITXDBVERSION = "50.24") { InsertKeys("ICC_ABPOS_MCO", dwData, "ABCOID", "KRS", "LFD", "ART", "VAR", "FARBE"); }
         public void InsertICC_FOLDERS(DataRow dwData, string ITXDBVERSION = "50.24") { InsertKeys("ICC_FOLDERS", dwData, "MANDANT", "ROWNID"); }
         public void InsertICC_FUNCTIONS(DataRow dwData, string ITXDBVERSION = "50.24") { InsertKeys("ICC_FUNCTIONS", dwData, "MANDANT", "ROWNID"); }
         public void InsertICC_MENUDEF(DataRow dwData, string ITXDBVERSION = "50.24") { InsertKeys("ICC_MENUDEF", dwData, "MANDANT", "ROWNID"); }

@@ -85,8 +85,7 @@ namespace Tests
 
                 Assert.Equal("changed", One(lib.QueryICC_ABPOSFS(fs, 1))["REMARK"]);
                 Assert.Equal("changed", One(lib.QueryICC_ABPOS_MCO(mco, 1))["CONTROL"]);
-                // The Save writes ABCOID and the figures only; the article is laid out here.
-                db.Sql("UPDATE ICC_ABPOS_MCO SET ART='SHIRT'");
+                Assert.Equal("SHIRT", One(lib.QueryICC_ABPOS_MCO(mco, 1))["ART"]);
                 mco["ART"] = "HIR";
                 Assert.Equal(1, lib.QueryICC_ABPOS_MCO(mco, 2).Tables["ICC_ABPOS_MCO"].Rows.Count);
 
