@@ -548,7 +548,7 @@ namespace OBVEZO.DataBase.Tools
             }
 
             MapWASTGA(ref dwDb, dwData);
-            InsertWASTGA(dwDb, "50.24");
+            if (dwDb.RowState == DataRowState.Detached) InsertWASTGA(dwDb, "50.24");
             UpdateWASTGA(dwDb, "50.24");
         }
 
