@@ -181,6 +181,13 @@ namespace System.Data.OracleClient
             sql = Regex.Replace(sql, @"\bUPDATE\s+(\w+)\s+(?!SET\b)(\w+)\s+SET\b", "UPDATE $1 AS $2 SET", RegexOptions.IgnoreCase);
             sql = Regex.Replace(sql, @"\bDELETE\s+(?!FROM\b)(\w+)\s+WHERE\b", "DELETE FROM $1 WHERE", RegexOptions.IgnoreCase);
             sql = Regex.Replace(sql, @"\bSET\s*\(([^)]*)\)\s*=", m => "SET (" + Regex.Replace(m.Groups[1].Value, @"\b\w+\.", "") + ")=", RegexOptions.IgnoreCase);
+            // Oracle compares a sum or difference with a text parameter as numbers.
+            sql = Regex.Replace(sql, @"([-+*/]\s*[\w.]+\s*(?:[<>]=?|=)\s*)(:\w+)", "$1TO_NUMBER($2)");
+            // Oracle reads a bare ORDER BY name as the select list's X.NAME; SQLite finds it ambiguous.
+            Match select = Regex.Match(sql, @"^\s*SELECT\b(.*?)\bFROM\b", RegexOptions.IgnoreCase | RegexOptions.Singleline);
+            Match order = Regex.Match(sql, @"\bORDER\s+BY\b", RegexOptions.IgnoreCase);
+            if (select.Success && order.Success)
+                sql = sql.Substring(0, order.Index) + Regex.Replace(sql.Substring(order.Index), @"(?<![.\w])(\w+)\b", m => { Match item = Regex.Match(select.Groups[1].Value, @"(\w+)\." + m.Value + @"\s*,"); return item.Success ? item.Groups[1].Value + "." + m.Value : m.Value; });
             Match limit = Regex.Match(sql, @"(\bAND\s+)?\bROWNUM\s*<\s*(\d+)(\s+AND\b)?", RegexOptions.IgnoreCase);
             if (limit.Success)
             {
