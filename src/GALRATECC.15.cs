@@ -529,14 +529,15 @@ namespace OBVEZO.DataBase.Tools
             {
                 //指定WAGART，WAGVAR独有的成本信息
                 case 1:
-                    // Selects one row by its full key, including colour, position and follow-up
-                    // position.
-                    o1.CommandText = "SELECT * FROM WASTGA WHERE    WAGMANDANT=:WAGMANDANT AND WAGART=:WAGART AND WAGVAR=:WAGVAR AND WAGWCOL=:WAGWCOL AND WAGPOS=:WAGPOS AND WAGFOLGEPOS=:WAGFOLGEPOS";
+                    // Selects one row by its full key, including colour, WAGPSA, position and
+                    // follow-up position.
+                    o1.CommandText = "SELECT * FROM WASTGA WHERE    WAGMANDANT=:WAGMANDANT AND WAGART=:WAGART AND WAGVAR=:WAGVAR AND WAGWCOL=:WAGWCOL AND WAGPSA=:WAGPSA AND WAGPOS=:WAGPOS AND WAGFOLGEPOS=:WAGFOLGEPOS";
 
                     o1.Parameters.Add("WAGMANDANT", OracleType.NVarChar).Value = dwData["WAGMANDANT"].ToString();
                     o1.Parameters.Add("WAGART", OracleType.NVarChar).Value = dwData["WAGART"].ToString();
                     o1.Parameters.Add("WAGVAR", OracleType.NVarChar).Value = dwData["WAGVAR"].ToString();
                     o1.Parameters.Add("WAGWCOL", OracleType.NVarChar).Value = dwData["WAGWCOL"].ToString();
+                    o1.Parameters.Add("WAGPSA", OracleType.NVarChar).Value = dwData["WAGPSA"].ToString();
                     o1.Parameters.Add("WAGPOS", OracleType.NVarChar).Value = dwData["WAGPOS"].ToString();
                     // WAGFOLGEPOS is the only value here bound as OracleType.Number; the column
                     // text must be numeric.

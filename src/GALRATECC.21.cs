@@ -567,10 +567,12 @@ namespace OBVEZO.DataBase.Tools
             if (tDataDbGW.Tables.Count > 0)
             {
                 dtData1 = tDataDbGW.Tables[0];
-                if (dtData1.Rows.Count > 0)
+                // The query reads every position of the article; the record is the one at WSPPOS.
+                DataRow[] found = dtData1.Select("WSPPOS='" + dwData["WSPPOS"] + "'");
+                if (found.Length > 0)
                 {
                     bHaveData = true;
-                    dwDb = dtData1.Rows[0];
+                    dwDb = found[0];
                 }
                 else
                 {
