@@ -127,10 +127,23 @@ namespace Tests
         }
 
         [Fact]
-        public void SaveWTSAER_writes_through_UpdateWTSAER_and_the_deletes_take_only_their_key()
+        public void Saves_and_deletes_of_the_article_master_use_the_whole_key()
         {
             using (var db = new Database())
             {
+                DataRow pass = db.Row("WASTPASS", "WSPMANDANT", "00", "WSPART", "A1", "WSPVAR", "V", "WSPPOS", "01", "WSPPASS", "P1");
+                db.Lib.SaveWASTPASS(pass);
+                pass["WSPPOS"] = "02"; pass["WSPPASS"] = "P2";
+                db.Lib.SaveWASTPASS(pass);
+                Assert.Equal(2, db.Lib.QueryWASTPASS(pass).Tables["WASTPASS"].Rows.Count);
+                DataRow ga = db.Row("WASTGA", "WAGMANDANT", "00", "WAGART", "A1", "WAGVAR", "V", "WAGWCOL", "RED", "WAGPSA", "1", "WAGPOS", "01", "WAGFOLGEPOS", "1");
+                db.Lib.SaveWASTGA(ga, null);
+                ga["WAGPSA"] = "2";
+                db.Lib.SaveWASTGA(ga, null);
+                Assert.Equal(2, Count(db, "WASTGA"));
+                db.Lib.DeleteWASTPASS("00", "A1", "V");
+                Assert.Equal(0, Count(db, "WASTPASS"));
+
                 DataRow saer = db.Row("WTSAER", "WTBMANDANT", "00", "WTBSRFNR", "S1");
                 db.Lib.SaveWTSAER(saer);
                 db.Lib.SaveWTSAER(saer);
