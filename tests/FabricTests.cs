@@ -14,20 +14,17 @@ namespace Tests
             return table.Rows[0];
         }
 
-        private static DataTable Order(Database db)
+        // Two fabric demand rows of sales order VK 000001 (K: RED coated B1, V: BLUE), the article
+        // and three of its colours; returns the order's K row as the query input.
+        private static DataRow Order(Database db)
         {
-            db.Sql("INSERT INTO WDECK (WDMANDANT,WDSA,WDAUFKRS,WDAUFLFD,WDAUFPOS,WDTYP,WDUPOS,WDWAKZ,WDART,WDVAR,WDFARBE,WDBESCHICH,WDZUGET,WDRESERV) VALUES ('00','K','VK','000001','001','B','01','F','A1','V','RED','B1',0,0)");
-            db.Sql("INSERT INTO WDECK (WDMANDANT,WDSA,WDAUFKRS,WDAUFLFD,WDAUFPOS,WDTYP,WDUPOS,WDWAKZ,WDART,WDVAR,WDFARBE,WDZUGET,WDRESERV) VALUES ('00','V','VK','000001','002','B','01','F','A1','V','BLUE',0,0)");
-            db.Sql("INSERT INTO WASTAMM (WAMANDANT,WAART,WAVAR,WAKUNDNR,WABEZ,WAUEBM,WAFGRLFD) VALUES ('00','A1','V','        ','Twill','M','150')");
-            db.Sql("INSERT INTO WAFARBEN (WAFMANDANT,WAFART,WAFVAR,WAFZUART,WAFZUSATZ,WAFBEZ) VALUES ('00','A1','V','K','RED','Red')");
-            db.Sql("INSERT INTO WAFARBEN (WAFMANDANT,WAFART,WAFVAR,WAFZUART,WAFZUSATZ,WAFBEZ) VALUES ('00','A1','V','K','B1','Coated')");
-            db.Sql("INSERT INTO WAFARBEN (WAFMANDANT,WAFART,WAFVAR,WAFZUART,WAFZUSATZ,WAFBEZ) VALUES ('00','A1','V','K','GREEN','Green')");
-            DataTable t = db.Row("WDECK").Table;
-            t.Rows.Add(t.NewRow());
-            foreach (DataColumn c in t.Columns) t.Rows[0][c] = c.DataType == typeof(string) ? (object)"" : System.DBNull.Value;
-            t.Rows[0]["WDMANDANT"] = "00"; t.Rows[0]["WDAUFKRS"] = "VK"; t.Rows[0]["WDAUFLFD"] = "000001"; t.Rows[0]["WDAUFPOS"] = "001";
-            t.Rows[0]["WDSA"] = "K"; t.Rows[0]["WDTYP"] = "B"; t.Rows[0]["WDART"] = "A1"; t.Rows[0]["WDVAR"] = "V"; t.Rows[0]["WDFARBE"] = "RED";
-            return t;
+            const string wd = "INSERT INTO WDECK (WDMANDANT,WDTYP,WDUPOS,WDWAKZ,WDAUFKRS,WDAUFLFD,WDART,WDVAR,WDZUGET,WDRESERV,WDSA,WDAUFPOS,WDFARBE,WDBESCHICH) VALUES ('00','B','01','F','VK','000001','A1','V',0,0,";
+            db.Sql(wd + "'K','001','RED','B1')");
+            db.Sql(wd + "'V','002','BLUE',NULL)");
+            db.Sql("INSERT INTO WASTAMM (WAMANDANT,WAART,WAVAR,WAKUNDNR,WABEZ) VALUES ('00','A1','V','        ','Twill')");
+            db.Sql("INSERT INTO WAFARBEN (WAFMANDANT,WAFART,WAFVAR,WAFZUART,WAFZUSATZ,WAFBEZ) VALUES ('00','A1','V','K','RED','Red'),('00','A1','V','K','B1','Coated'),('00','A1','V','K','GREEN','Green')");
+            return db.Row("WDECK", "WDMANDANT", "00", "WDAUFKRS", "VK", "WDAUFLFD", "000001", "WDAUFPOS", "001", "WDSA", "K", "WDTYP", "B",
+                "WDART", "A1", "WDVAR", "V", "WDFARBE", "RED");
         }
 
         [Fact]
@@ -168,7 +165,7 @@ namespace Tests
         {
             using (var db = new Database())
             {
-                DataRow order = Order(db).Rows[0];
+                DataRow order = Order(db);
                 db.Sql("INSERT INTO WASTKE (WAKMANDANT,WAKART,WAKVAR,WAKWCOL) VALUES ('00','A1','V','RED'),('00','A1','V','BLUE')");
                 db.Sql("INSERT INTO WAPROF (WAPMANDANT,WAPWAKZ,WAPART,WAPVAR,WAPANFART) VALUES ('00','F','A1','V','M1')");
                 db.Sql("INSERT INTO QPMERKM (QPMMERKM,QPMKURZB) VALUES ('M1','Weight')");
@@ -266,7 +263,7 @@ namespace Tests
         {
             using (var db = new Database())
             {
-                DataRow order = Order(db).Rows[0];
+                DataRow order = Order(db);
                 db.Sql("INSERT INTO VKPOS (VKPMANDANT,VKPSA,VKPAUFKRS,VKPAUFLFD,VKPAUFPOS,VKPMENGE1,VKPMEEHFKT,VKPLIEFTERM,VKPFREITERM,VKPWUTERM) VALUES ('00','  ','VK','000001','001',5000,2000,'20261231','0','20261220')");
                 DataRow sales = One(db.Lib.QueryWDECK(order, 4).Tables["WDECK"]);
                 Assert.Equal(10.0, System.Convert.ToDouble(sales["WDBEDARF"]), 9);
