@@ -568,7 +568,7 @@ namespace OBVEZO.DataBase.Tools
             {
                 dtData1 = tDataDbGW.Tables[0];
                 // The query reads every position of the article; the record is the one at WSPPOS.
-                DataRow[] found = dtData1.Select("WSPPOS='" + dwData["WSPPOS"] + "'");
+                DataRow[] found = dtData1.Select("ISNULL(WSPPOS,'')='" + dwData["WSPPOS"] + "'");
                 if (found.Length > 0)
                 {
                     bHaveData = true;
@@ -778,10 +778,12 @@ namespace OBVEZO.DataBase.Tools
             if (tDataDbGW.Tables.Count > 0)
             {
                 dtData1 = tDataDbGW.Tables[0];
-                if (dtData1.Rows.Count > 0)
+                // Option 5 does not match WDSA; the record is the found row with the row's WDSA.
+                DataRow[] found = dtData1.Select("ISNULL(WDSA,'')='" + dwData["WDSA"] + "'");
+                if (found.Length > 0)
                 {
                     bHaveData = true;
-                    dwDb = dtData1.Rows[0];
+                    dwDb = found[0];
                 }
                 else
                 {
@@ -1464,10 +1466,12 @@ namespace OBVEZO.DataBase.Tools
             if (tDataDbGW.Tables.Count > 0)
             {
                 dtData1 = tDataDbGW.Tables[0];
-                if (dtData1.Rows.Count > 0)
+                // Option 1 does not match MTYPE; the record is the found row with the row's MTYPE.
+                DataRow[] found = dtData1.Select("ISNULL(MTYPE,'')='" + dwData["MTYPE"] + "'");
+                if (found.Length > 0)
                 {
                     bHaveData = true;
-                    dwDb = dtData1.Rows[0];
+                    dwDb = found[0];
                 }
                 else
                 {
