@@ -124,7 +124,7 @@ namespace Tests
         }
 
         [Fact]
-        public void Saves_and_deletes_of_the_article_master_use_the_whole_key()
+        public void Saves_and_deletes_use_the_whole_key()
         {
             using (var db = new Database())
             {
@@ -140,6 +140,17 @@ namespace Tests
                 Assert.Equal(2, Count(db, "WASTGA"));
                 db.Lib.DeleteWASTPASS("00", "A1", "V");
                 Assert.Equal(0, Count(db, "WASTPASS"));
+                // One order position carries a K and a V demand row; ICC_XDECK a row per MTYPE.
+                DataRow need = db.Row("WDECK", "WDMANDANT", "00", "WDSA", "K", "WDAUFKRS", "VK", "WDAUFLFD", "1", "WDAUFPOS", "1", "WDTYP", "B", "WDUPOS", "1");
+                db.Lib.SaveWDECK(need);
+                need["WDSA"] = "V";
+                db.Lib.SaveWDECK(need);
+                Assert.Equal(2, db.Lib.QueryWDECK(need, 18).Tables["WDECK"].Rows.Count);
+                DataRow x = db.Row("ICC_XDECK", "MANDANT", "00", "KRS", "VK", "LFD", "1", "POS", "1", "UPOS", "1", "MTYPE", "F", "ART", "A1");
+                db.Lib.SaveICC_XDECK(x);
+                x["MTYPE"] = "T";
+                db.Lib.SaveICC_XDECK(x);
+                Assert.Equal(2, db.Lib.QueryICC_XDECK(x, 2).Tables["ICC_XDECK"].Rows.Count);
 
                 DataRow saer = db.Row("WTSAER", "WTBMANDANT", "00", "WTBSRFNR", "S1");
                 db.Lib.SaveWTSAER(saer);
