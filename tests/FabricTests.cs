@@ -34,16 +34,12 @@ namespace Tests
             {
                 DataRow art = db.Row("WASTAMM", "WAMANDANT", "00", "WAART", "TWILL01", "WAVAR", "A", "WABEZ", "Twill", "WAUEBM", "M");
                 db.Lib.SaveWASTAMM(art, null);
-                DataTable found = db.Lib.QueryWASTAMM(art, 1).Tables["WASTAMM"];
-                Assert.Equal(1, found.Rows.Count);
-                Assert.Equal("Twill", found.Rows[0]["WABEZ"]);
-
+                Assert.Equal("Twill", One(db.Lib.QueryWASTAMM(art, 1).Tables["WASTAMM"])["WABEZ"]);
                 art["WABEZ"] = "Twill 2/1";
                 db.Lib.SaveWASTAMM(art, null);
-                found = db.Lib.QueryWASTAMM(art, 1).Tables["WASTAMM"];
-                Assert.Equal(1, found.Rows.Count);
-                Assert.Equal("Twill 2/1", found.Rows[0]["WABEZ"]);
-                Assert.Equal("M", found.Rows[0]["WAUEBM"]);
+                DataRow found = One(db.Lib.QueryWASTAMM(art, 1).Tables["WASTAMM"]);
+                Assert.Equal("Twill 2/1", found["WABEZ"]);
+                Assert.Equal("M", found["WAUEBM"]);
 
                 db.Lib.DeleteWASTAMM("00", "TWILL01", "A");
                 Assert.Equal(0, Count(db, "WASTAMM"));
@@ -53,73 +49,54 @@ namespace Tests
         // Each Save looks the row up, inserts it only when it is missing, then updates it. A
         // second Save of a changed row must update that one row (SaveWASTGA inserted again).
         [Theory]
-        [InlineData("WAFARBEN", "WAFBEZ", new[] { "WAFMANDANT", "WAFART", "WAFVAR", "WAFZUART", "WAFZUSATZ" })]
-        [InlineData("WAPROF", "WAPBEM", new[] { "WAPMANDANT", "WAPWAKZ", "WAPART", "WAPVAR", "WAPANFART" })]
-        [InlineData("WASTPASS", "WSPPASS", new[] { "WSPMANDANT", "WSPART", "WSPVAR", "WSPPOS" })]
-        [InlineData("WASTKE", "WAKRBEM", new[] { "WAKMANDANT", "WAKART", "WAKVAR", "WAKWCOL" })]
-        [InlineData("WASTGA", "WAGBEM", new[] { "WAGMANDANT", "WAGART", "WAGVAR", "WAGWCOL", "WAGPSA", "WAGPOS", "WAGFOLGEPOS" })]
-        [InlineData("WTSCHUSS", "WTSBEZ", new[] { "WTSMANDANT", "WTSSFLGNR" })]
-        [InlineData("WTEINZ", "WTEBEZ", new[] { "WTEMANDANT", "WTEEINZNR" })]
-        [InlineData("WTPASS", "WTPBEZ", new[] { "WTPMANDANT", "WTPPASSNR" })]
-        [InlineData("WTGEW", "WTGRNAME", new[] { "WTGMANDANT", "WTGART", "WTGVAR" })]
-        [InlineData("WBBEW", "WBEWART", new[] { "WBEWMANDANT", "WBEWBELEG", "WBEWLFDNR" })]
-        [InlineData("WBDAT", "WBART", new[] { "WBMANDANT", "WBRWKRS", "WBRWLFD" })]
-        [InlineData("WGBST", "WGINBST", new[] { "WGMANDANT", "WGSA", "WGKUNDNR", "WGWERK", "WGABT", "WGWAKZ", "WGART", "WGVAR", "WGFARBE", "WGBESCHICH", "WGDESS", "WGCOLORIT", "WGZUSTAND", "WGZENSUR", "WGZENSURKZ", "WGLO", "WGMJJ", "WGMM" })]
-        [InlineData("ICC_XDECK", "ART", new[] { "MANDANT", "KRS", "LFD", "POS", "UPOS", "MTYPE" })]
-        public void Save_of_a_changed_row_updates_it_in_place(string table, string column, string[] keys)
+        [InlineData("WAFARBEN", "WAFBEZ", "WAFMANDANT WAFART WAFVAR WAFZUART WAFZUSATZ")]
+        [InlineData("WAPROF", "WAPBEM", "WAPMANDANT WAPWAKZ WAPART WAPVAR WAPANFART")]
+        [InlineData("WASTPASS", "WSPPASS", "WSPMANDANT WSPART WSPVAR WSPPOS")]
+        [InlineData("WASTKE", "WAKRBEM", "WAKMANDANT WAKART WAKVAR WAKWCOL")]
+        [InlineData("WASTGA", "WAGBEM", "WAGMANDANT WAGART WAGVAR WAGWCOL WAGPSA WAGPOS WAGFOLGEPOS")]
+        [InlineData("WTSCHUSS", "WTSBEZ", "WTSMANDANT WTSSFLGNR")]
+        [InlineData("WTEINZ", "WTEBEZ", "WTEMANDANT WTEEINZNR")]
+        [InlineData("WTPASS", "WTPBEZ", "WTPMANDANT WTPPASSNR")]
+        [InlineData("WTGEW", "WTGRNAME", "WTGMANDANT WTGART WTGVAR")]
+        [InlineData("WBBEW", "WBEWART", "WBEWMANDANT WBEWBELEG WBEWLFDNR")]
+        [InlineData("WBDAT", "WBART", "WBMANDANT WBRWKRS WBRWLFD")]
+        [InlineData("WGBST", "WGINBST", "WGMANDANT WGSA WGKUNDNR WGWERK WGABT WGWAKZ WGART WGVAR WGFARBE WGBESCHICH WGDESS WGCOLORIT WGZUSTAND WGZENSUR WGZENSURKZ WGLO WGMJJ WGMM")]
+        [InlineData("ICC_XDECK", "ART", "MANDANT KRS LFD POS UPOS MTYPE")]
+        public void Save_of_a_changed_row_updates_it_in_place(string table, string column, string keyList)
         {
             using (var db = new Database())
             {
                 DataRow row = db.Row(table, column, "ONE");
+                string[] keys = keyList.Split(' ');
                 for (int i = 0; i < keys.Length; i++) row[keys[i]] = (i + 1).ToString();
-                Save(db.Lib, table, row);
+                SaveAndQuery(db.Lib, table, row);
                 row[column] = "TWO";
-                Save(db.Lib, table, row);
-
-                DataTable found = Query(db.Lib, table, row).Tables[table];
+                DataTable found = SaveAndQuery(db.Lib, table, row).Tables[table];
                 Assert.Equal(1, found.Rows.Count);
                 Assert.Equal("TWO", found.Rows[0][column]);
                 Assert.Equal(1, Count(db, table));
             }
         }
 
-        private static void Save(OBVEZO.DataBase.Tools.GALRATECC lib, string table, DataRow row)
+        // Saves the row with its table's Save and reads it back with the Query that Save looks it up with.
+        private static DataSet SaveAndQuery(OBVEZO.DataBase.Tools.GALRATECC lib, string table, DataRow row)
         {
             switch (table)
             {
-                case "WAFARBEN": lib.SaveWAFARBEN(row); break;
-                case "WAPROF": lib.SaveWAPROF(row); break;
-                case "WASTPASS": lib.SaveWASTPASS(row); break;
-                case "WASTKE": lib.SaveWASTKE(row, null); break;
-                case "WASTGA": lib.SaveWASTGA(row, null); break;
-                case "WTSCHUSS": lib.SaveWTSCHUSS(row); break;
-                case "WTEINZ": lib.SaveWTEINZ(row); break;
-                case "WTPASS": lib.SaveWTPASS(row); break;
-                case "WTGEW": lib.SaveWTGEW(row); break;
-                case "WBBEW": lib.SaveWBBEW(row); break;
-                case "WBDAT": lib.SaveWBDAT(row); break;
-                case "WGBST": lib.SaveWGBST(row); break;
-                case "ICC_XDECK": lib.SaveICC_XDECK(row); break;
-            }
-        }
-
-        private static DataSet Query(OBVEZO.DataBase.Tools.GALRATECC lib, string table, DataRow row)
-        {
-            switch (table)
-            {
-                case "WAFARBEN": return lib.QueryWAFARBEN(row, 1);
-                case "WAPROF": return lib.QueryWAPROF(row, 2);
-                case "WASTPASS": return lib.QueryWASTPASS(row);
-                case "WASTKE": return lib.QueryWASTKE(row, 1);
-                case "WASTGA": return lib.QueryWASTGA(row, 1);
-                case "WTSCHUSS": return lib.QueryWTSCHUSS(row);
-                case "WTEINZ": return lib.QueryWTEINZ(row);
-                case "WTPASS": return lib.QueryWTPASS(row);
-                case "WTGEW": return lib.QueryWTGEW(row);
-                case "WBBEW": return lib.QueryWBBEW(row);
-                case "WBDAT": return lib.QueryWBDAT(row);
-                case "WGBST": return lib.QueryWGBST(row, 2);
-                default: return lib.QueryICC_XDECK(row, 1);
+                case "WAFARBEN": lib.SaveWAFARBEN(row); return lib.QueryWAFARBEN(row, 1);
+                case "WAPROF": lib.SaveWAPROF(row); return lib.QueryWAPROF(row, 2);
+                case "WASTPASS": lib.SaveWASTPASS(row); return lib.QueryWASTPASS(row);
+                case "WASTKE": lib.SaveWASTKE(row, null); return lib.QueryWASTKE(row, 1);
+                case "WASTGA": lib.SaveWASTGA(row, null); return lib.QueryWASTGA(row, 1);
+                case "WTSCHUSS": lib.SaveWTSCHUSS(row); return lib.QueryWTSCHUSS(row);
+                case "WTEINZ": lib.SaveWTEINZ(row); return lib.QueryWTEINZ(row);
+                case "WTPASS": lib.SaveWTPASS(row); return lib.QueryWTPASS(row);
+                case "WTGEW": lib.SaveWTGEW(row); return lib.QueryWTGEW(row);
+                case "WBBEW": lib.SaveWBBEW(row); return lib.QueryWBBEW(row);
+                case "WBDAT": lib.SaveWBDAT(row); return lib.QueryWBDAT(row);
+                case "WGBST": lib.SaveWGBST(row); return lib.QueryWGBST(row, 2);
+                case "ICC_XDECK": lib.SaveICC_XDECK(row); return lib.QueryICC_XDECK(row, 1);
+                default: return null;
             }
         }
 
