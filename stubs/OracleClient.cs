@@ -192,6 +192,13 @@ namespace System.Data.OracleClient
             // Oracle binds * tighter than ||, SQLite the other way round: bracket a product by a number before ||.
             sql = Regex.Replace(sql, @"(\w+\((?>[^()]+|\((?<d>)|\)(?<-d>))*(?(d)(?!))\)|\w+)\s*\*\s*([\d.]+)\s*\|\|", "($1*$2)||");
             sql = Regex.Replace(sql, @"\bSET\s*\(([^)]*)\)\s*=", m => "SET (" + Regex.Replace(m.Groups[1].Value, @"\b\w+\.", "") + ")=", RegexOptions.IgnoreCase);
+            // Oracle compares a sum or difference with a text parameter as numbers.
+            sql = Regex.Replace(sql, @"([-+*/]\s*[\w.]+\s*(?:[<>]=?|=)\s*)(:\w+)", "$1TO_NUMBER($2)");
+            // Oracle reads a bare ORDER BY name as the select list's X.NAME; SQLite finds it ambiguous.
+            Match select = Regex.Match(sql, @"^\s*SELECT\b(.*?)\bFROM\b", RegexOptions.IgnoreCase | RegexOptions.Singleline);
+            Match order = Regex.Match(sql, @"\bORDER\s+BY\b", RegexOptions.IgnoreCase);
+            if (select.Success && order.Success)
+                sql = sql.Substring(0, order.Index) + Regex.Replace(sql.Substring(order.Index), @"(?<![.\w])(\w+)\b", m => { Match item = Regex.Match(select.Groups[1].Value, @"(\w+)\." + m.Value + @"\s*,"); return item.Success ? item.Groups[1].Value + "." + m.Value : m.Value; });
             // Oracle sorts NULL as the highest value: last going up, first going down.
             sql = Regex.Replace(sql, @"\bORDER\s+BY\s+[\w.]+(\s+(ASC|DESC)\b)?(\s*,\s*[\w.]+(\s+(ASC|DESC)\b)?)*", m =>
                 Regex.Replace(m.Value, @"([\w.]+)(\s+(ASC|DESC)\b)?(?=\s*(,|$))", t => t.Groups[1].Value == "BY" ? t.Value : t.Value + (t.Groups[3].Value.ToUpper() == "DESC" ? " NULLS FIRST" : " NULLS LAST")), RegexOptions.IgnoreCase);
