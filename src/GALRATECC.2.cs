@@ -249,7 +249,7 @@ namespace OBVEZO.DataBase.Tools
             // The key layout is the same as in DeleteSDDAT: "00", then 21 padded characters, then
             // "V", for 24 characters in all.
             string vsdschl = "00" + Left(key + "                       ", 21) + "V";
-            aworkcommandTemp.CommandText = " SELECT *  FROM SDDAT" +
+            aworkcommandTemp.CommandText = " DELETE FROM SDDAT" +
                                            " WHERE SDSA=:SDSA " +
                                            " AND SDKEY =:SDKEY";
             aworkcommandTemp.Parameters.Add("SDSA", OracleType.NVarChar).Value = sdkey;
@@ -267,7 +267,7 @@ namespace OBVEZO.DataBase.Tools
             // The key layout is the same as in DeleteSDDAT: "00", then 21 padded characters, then
             // "V", for 24 characters in all.
             string vsdschl = "00" + Left(key + "                       ", 21) + "V";
-            aworkcommandTemp.CommandText = " SELECT *  FROM SDDAT" +
+            aworkcommandTemp.CommandText = " DELETE FROM SDDAT" +
                                            " WHERE SDSA=:SDSA " +
                                            " AND SDKEY =:SDKEY";
             aworkcommandTemp.Parameters.Add("SDSA", OracleType.NVarChar).Value = sdkey;
@@ -450,7 +450,7 @@ namespace OBVEZO.DataBase.Tools
             // The key layout is the same as in DeleteSDDAT: "00", then 21 padded characters, then
             // "V", for 24 characters in all.
             string vsdschl = "00" + Left(key + "                       ", 21) + "V";
-            aworkcommandTemp.CommandText = " SELECT *  FROM SDDAT" +
+            aworkcommandTemp.CommandText = " DELETE FROM SDDAT" +
                                            " WHERE SDSA=:SDSA " +
                                            " AND SDKEY =:SDKEY";
             aworkcommandTemp.Parameters.Add("SDSA", OracleType.NVarChar).Value = sdkey;
@@ -468,7 +468,7 @@ namespace OBVEZO.DataBase.Tools
             // The key layout is the same as in DeleteSDDAT: "00", then 21 padded characters, then
             // "V", for 24 characters in all.
             string vsdschl = "00" + Left(key + "                       ", 21) + "V";
-            aworkcommandTemp.CommandText = " SELECT *  FROM SDDAT" +
+            aworkcommandTemp.CommandText = " DELETE FROM SDDAT" +
                                            " WHERE SDSA=:SDSA " +
                                            " AND SDKEY =:SDKEY";
             aworkcommandTemp.Parameters.Add("SDSA", OracleType.NVarChar).Value = sdkey;

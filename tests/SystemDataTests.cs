@@ -55,10 +55,17 @@ namespace Tests
                 Assert.Equal("20240101XY", dated.Select("SDKEY='123'")[0]["SDDATEN"]);
                 Assert.Equal(3, db.Lib.QuerySDDAT(sd, 9999).Tables["SDDAT"].Rows.Count);
 
-                // DeleteSDDAT ran a SELECT; it removes the row of "00" + key padded to 21 + "V" only.
+                // DeleteSDDAT ran a SELECT; it removes the row of "00" + key padded to 21 + "V" only,
+                // and so do its copies.
                 db.Lib.DeleteSDDAT("0114", "AB");
                 Assert.Empty(db.Lib.QuerySDDAT(sd, 1).Tables["SDDAT"].Rows);
                 Assert.Equal(2, db.Lib.QuerySDDAT(sd, 9999).Tables["SDDAT"].Rows.Count);
+                foreach (System.Action<string, string> delete in new System.Action<string, string>[] { db.Lib.DeleteWBBST, db.Lib.DeleteWBBEW, db.Lib.DeleteVVLIEF, db.Lib.DeleteVVTLIEF })
+                {
+                    db.Lib.SaveSDDAT(sd);
+                    delete("0114", "AB");
+                    Assert.Empty(db.Lib.QuerySDDAT(sd, 1).Tables["SDDAT"].Rows);
+                }
             }
         }
 
