@@ -43,6 +43,15 @@ namespace Tests
             return row;
         }
 
+        /// <summary>The only row of the table; fails the test when it holds more or none.</summary>
+        public static DataRow One(DataTable table)
+        {
+            Xunit.Assert.Equal(1, table.Rows.Count);
+            return table.Rows[0];
+        }
+
+        public static DataRow One(DataSet found) { return One(found.Tables[0]); }
+
         public void Dispose()
         {
             Connection.Dispose();

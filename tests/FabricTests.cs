@@ -1,18 +1,13 @@
 using System.Collections.Generic;
 using System.Data;
 using Xunit;
+using static Tests.Database;
 
 namespace Tests
 {
     public class FabricTests
     {
         private static int Count(Database db, string table) { return System.Convert.ToInt32(db.Sql("SELECT COUNT(*) AS N FROM " + table).Rows[0]["N"]); }
-
-        private static DataRow One(DataTable table)
-        {
-            Assert.Equal(1, table.Rows.Count);
-            return table.Rows[0];
-        }
 
         // Two fabric demand rows of sales order VK 000001 (K: RED coated B1, V: BLUE), the article
         // and three of its colours; returns the order's K row as the query input.

@@ -1,17 +1,12 @@
 using System.Data;
 using Xunit;
+using static Tests.Database;
 
 namespace Tests
 {
     /// <summary>J9 customers, suppliers and staff, J10 work reports, J11 materials.</summary>
     public class MasterDataTests
     {
-        internal static DataRow One(DataTable table)
-        {
-            Assert.Equal(1, table.Rows.Count);
-            return table.Rows[0];
-        }
-
         [Fact]
         public void SaveKDSTAMM_and_SaveKUNDVER_insert_then_update_a_customer()
         {

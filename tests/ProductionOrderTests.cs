@@ -1,15 +1,11 @@
 using System.Data;
 using Xunit;
+using static Tests.Database;
 
 namespace Tests
 {
     public class ProductionOrderTests
     {
-        private static DataRow One(DataSet found)
-        {
-            Assert.Equal(1, found.Tables[0].Rows.Count);
-            return found.Tables[0].Rows[0];
-        }
         [Fact]
         public void SaveABPOS_inserts_a_new_position_then_updates_it()
         {

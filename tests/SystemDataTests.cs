@@ -1,6 +1,6 @@
 using System.Data;
 using Xunit;
-using static Tests.MasterDataTests;
+using static Tests.Database;
 
 namespace Tests
 {
