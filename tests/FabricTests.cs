@@ -249,6 +249,7 @@ namespace Tests
                 DataRow order = Order(db);
                 db.Sql("INSERT INTO VKPOS (VKPMANDANT,VKPSA,VKPAUFKRS,VKPAUFLFD,VKPAUFPOS,VKPMENGE1,VKPMEEHFKT,VKPLIEFTERM,VKPFREITERM,VKPWUTERM) VALUES ('00','  ','VK','000001','001',5000,2000,'20261231','0','20261220')");
                 DataRow sales = One(db.Lib.QueryWDECK(order, 4).Tables["WDECK"]);
+                Assert.Equal("BLUE", One(db.Lib.QueryWDECK(order, 99).Tables["WDECK"])["WDFARBE"]);   // the V row, with the article's WASTAMM data
                 Assert.Equal(10.0, System.Convert.ToDouble(sales["WDBEDARF"]), 9);
 
                 order["WDBEDARF"] = "9";
