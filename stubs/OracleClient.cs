@@ -147,7 +147,7 @@ namespace System.Data.OracleClient
         }
     }
 
-    public sealed class OracleCommand : IDisposable
+    public sealed class OracleCommand
     {
         private readonly OracleConnection connection;
 
@@ -161,8 +161,6 @@ namespace System.Data.OracleClient
         {
             using (SqliteCommand command = ToSqlite()) return command.ExecuteNonQuery();
         }
-
-        public void Dispose() { }
 
         // Binds by name; a parameter that the statement does not use is left out. Oracle stores an
         // empty string as NULL.
