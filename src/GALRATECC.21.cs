@@ -1455,8 +1455,7 @@ namespace OBVEZO.DataBase.Tools
         /// <param name="ITXDBVERSION"></param>
         public void SaveICC_XDECK(DataRow dwData, string ITXDBVERSION = "50.24")
         {
-            // Insert-or-update for an ICC_XDECK record. The query is called with 1, and only its
-            // first row is used.
+            // Insert-or-update for an ICC_XDECK record. The query is called with 1.
             DataSet tDataDbGW = new DataSet();
             DataTable dtData1 = null;
             DataRow dwDb = null;

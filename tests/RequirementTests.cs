@@ -121,7 +121,11 @@ namespace Tests
                 Assert.Equal("GP-000001-001", orders.Select("JW='J'")[0]["ABPORDER"]);
                 Assert.Equal(DBNull.Value, orders.Select("JW='W'")[0]["ABPORDER"]);
                 Assert.Equal(125.5, (double)plan(4).Rows[0]["PLANQTY"], 6);
-                Assert.Equal(0, plan(5).Rows.Count + plan(6).Rows.Count);
+                Assert.Equal(0, plan(5).Rows.Count + plan(6).Rows.Count);   // the position is neither PR nor VA
+                db.Sql("UPDATE ABPOS SET ABPAUFART='PR', ABPSOLLMENGE2=300");
+                Assert.Equal(3.0, (double)plan(5).Rows[0]["PLANQTY"], 6);
+                db.Sql("UPDATE ABPOS SET ABPAUFART='VA'");
+                Assert.Equal("GP-000001-001", plan(6).Rows[0]["ABPORDER"]);
                 DataRow key = db.Row("ABPOS", "ABPMANDANT", "00", "ABPAUFKRS", "GP", "ABPAUFLFD", "000001");
                 Assert.Equal("001", db.Lib.QueryDSTPLAN(key, 0).Tables["DSTPLAN"].Rows[0]["ABPAUFPOS"]);
             }
