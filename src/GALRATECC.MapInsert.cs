@@ -83,79 +83,87 @@ namespace OBVEZO.DataBase.Tools
         public void MapWTSCHUSS(ref DataRow dwDb, DataRow dwData) { MapColumns(dwDb, dwData); }
 
         /// <summary>
-        /// Creates the record with the columns that identify it (the key of the Update's WHERE, and
-        /// for ICC_ABPOS_MCO the position and article, which its Update does not write); the
-        /// Update that follows in each Save writes the rest.
+        /// Creates the record from every column of dwData that the table has, the caller's values
+        /// bound as parameters; the Update that follows in each Save writes the same values again.
         /// </summary>
-        private void InsertKeys(string table, DataRow dwData, params string[] keys)
+        private void InsertRow(string table, DataRow dwData)
         {
             OracleCommand cmd = OracleDB.CreateCommand();
-            cmd.CommandText = "INSERT INTO " + table + "(" + string.Join(",", keys) + ") VALUES (:" + string.Join(",:", keys) + ")";
-            foreach (string key in keys)
-                cmd.Parameters.Add(key, OracleType.NVarChar).Value = dwData[key].ToString();
+            cmd.CommandText = "SELECT * FROM " + table + " WHERE 1=0";
+            DataColumnCollection tableColumns = Connect2Proxy(cmd).Tables[0].Columns;
+            cmd = OracleDB.CreateCommand();
+            string names = "", values = "";
+            foreach (DataColumn column in dwData.Table.Columns)
+            {
+                if (!tableColumns.Contains(column.ColumnName)) continue;
+                names += (names == "" ? "" : ",") + column.ColumnName;
+                values += (values == "" ? ":" : ",:") + column.ColumnName;
+                cmd.Parameters.Add(column.ColumnName, OracleType.NVarChar).Value = dwData[column].ToString();
+            }
+            cmd.CommandText = "INSERT INTO " + table + "(" + names + ") VALUES (" + values + ")";
             Connect2Proxy(cmd);
         }
 
-        public void InsertABAUFM(DataRow dwData, string ITXDBVERSION = "50.24") { InsertKeys("ABAUFM", dwData, "ABAMANDANT", "ABAAUFTYP", "ABAAUFKRS", "ABAAUFLFD", "ABAAUFPOS", "ABAAPOS"); }
-        public void InsertABFOLGE(DataRow dwData, string ITXDBVERSION = "50.24") { InsertKeys("ABFOLGE", dwData, "ABFMANDANT", "ABFAUFKRS", "ABFAUFLFD", "ABFAUFPOS", "ABFAFOLGE"); }
-        public void InsertABKOPF(DataRow dwData, string ITXDBVERSION = "50.24") { InsertKeys("ABKOPF", dwData, "ABKMANDANT", "ABKAUFKRS", "ABKAUFLFD"); }
-        public void InsertABPOS(DataRow dwData, string ITXDBVERSION = "50.24") { InsertKeys("ABPOS", dwData, "ABPMANDANT", "ABPAUFKRS", "ABPAUFLFD", "ABPAUFPOS"); }
-        public void InsertABPR(DataRow dwData, string ITXDBVERSION = "50.24") { InsertKeys("ABPR", dwData, "ARMANDANT", "ARAUFKRS", "ARAUFLFD", "ARAUFPOS"); }
-        public void InsertBAAUF(DataRow dwData, string ITXDBVERSION = "50.24") { InsertKeys("BAAUF", dwData, "BAMANDANT", "BAAUFTYP", "BAAUFKRS", "BAAUFLFD", "BAAUFPOS", "BASA", "BAPOS"); }
-        public void InsertBABST(DataRow dwData, string ITXDBVERSION = "50.24") { InsertKeys("BABST", dwData, "BMMANDANT", "BMBAUMKRS", "BMBAUMLFD"); }
-        public void InsertBASTGA(DataRow dwData, string ITXDBVERSION = "50.24") { InsertKeys("BASTGA", dwData, "BAGMANDANT", "BAGART", "BAGVAR", "BAGFARBE", "BAGPOS"); }
-        public void InsertBASTGAD(DataRow dwData, string ITXDBVERSION = "50.24") { InsertKeys("BASTGAD", dwData, "BAGMANDANT", "BAGART", "BAGVAR", "BAGFARBE", "BAGPOS"); }
-        public void InsertBHSATZ(DataRow dwData, string ITXDBVERSION = "50.24") { InsertKeys("BHSATZ", dwData, "BHMANDANT", "BHKART", "BHKVAR"); }
-        public void InsertBSFARB(DataRow dwData, string ITXDBVERSION = "50.24") { InsertKeys("BSFARB", dwData, "BSFMANDANT", "BSFKART", "BSFKVAR", "BSFKFARBE"); }
-        public void InsertBSGROE(DataRow dwData, string ITXDBVERSION = "50.24") { InsertKeys("BSGROE", dwData, "BSGMANDANT", "BSGART", "BSGMTYP"); }
-        public void InsertBSSATZ(DataRow dwData, string ITXDBVERSION = "50.24") { InsertKeys("BSSATZ", dwData, "BSMANDANT", "BSKART"); }
-        public void InsertEKKOPF(DataRow dwData, string ITXDBVERSION = "50.24") { InsertKeys("EKKOPF", dwData, "EKKMANDANT", "EKKAUFKRS", "EKKAUFLFD"); }
-        public void InsertEKPOS(DataRow dwData, string ITXDBVERSION = "50.24") { InsertKeys("EKPOS", dwData, "EKPMANDANT", "EKPAUFKRS", "EKPAUFLFD", "EKPAUFPOS"); }
-        public void InsertEKVRECH(DataRow dwData, string ITXDBVERSION = "50.24") { InsertKeys("EKVRECH", dwData, "EKVMANDANT", "EKVABLAGE", "EKVBELEG"); }
-        public void InsertFBEW(DataRow dwData, string ITXDBVERSION = "50.24") { InsertKeys("FBEW", dwData, "FBWMANDANT", "FBWJJJJ", "FBWBELEG", "FBWLFDNR"); }
-        public void InsertFBST(DataRow dwData, string ITXDBVERSION = "50.24") { InsertKeys("FBST", dwData, "FBMANDANT", "FBCHAR", "FBLO", "FBLB", "FBLP"); }
-        public void InsertFCHAR(DataRow dwData, string ITXDBVERSION = "50.24") { InsertKeys("FCHAR", dwData, "FCMANDANT", "FCCHAR"); }
-        public void InsertFDECK(DataRow dwData, string ITXDBVERSION = "50.24") { InsertKeys("FDECK", dwData, "FDMANDANT", "FDSA", "FDAUFKRS", "FDAUFLFD", "FDAUFPOS", "FDTYP", "FDAFOLGE", "FDSETPOS"); }
-        public void InsertFGBST(DataRow dwData, string ITXDBVERSION = "50.24") { InsertKeys("FGBST", dwData, "FGMANDANT", "FGMJJ", "FGMM", "FGART", "FGVAR", "FGFARBE", "FGGROE", "FGLO"); }
-        public void InsertFSSTUELI(DataRow dwData, string ITXDBVERSION = "50.24") { InsertKeys("FSSTUELI", dwData, "FSSMANDANT", "FSSART", "FSSPOS"); }
-        public void InsertGAAUF(DataRow dwData, string ITXDBVERSION = "50.24") { InsertKeys("GAAUF", dwData, "GAMANDANT", "GAAUFKRS", "GAAUFLFD", "GAAUFPOS", "GASA", "GAPOS"); }
-        public void InsertGASTGA(DataRow dwData, string ITXDBVERSION = "50.24") { InsertKeys("GASTGA", dwData, "GAGMANDANT", "GAGART", "GAGVAR", "GAGFARBE", "GAGPOS"); }
-        public void InsertGSCOLOR(DataRow dwData, string ITXDBVERSION = "50.24") { InsertKeys("GSCOLOR", dwData, "GSCMANDANT", "GSCART", "GSCVAR", "GSCFARBE"); }
-        public void InsertGZKON(DataRow dwData, string ITXDBVERSION = "50.24") { InsertKeys("GZKON", dwData, "GZKMANDANT", "GZKART", "GZKVAR", "GZKFARBE", "GZKPOS"); }
-        public void InsertICC_ABPOSFS(DataRow dwData, string ITXDBVERSION = "50.24") { InsertKeys("ICC_ABPOSFS", dwData, "KRS", "LFD", "ART", "VAR", "FARBE"); }
-        public void InsertICC_ABPOS_MCO(DataRow dwData, int option, string ITXDBVERSION = "50.24") { InsertKeys("ICC_ABPOS_MCO", dwData, "ABCOID", "KRS", "LFD", "ART", "VAR", "FARBE"); }
-        public void InsertICC_FOLDERS(DataRow dwData, string ITXDBVERSION = "50.24") { InsertKeys("ICC_FOLDERS", dwData, "MANDANT", "ROWNID"); }
-        public void InsertICC_FUNCTIONS(DataRow dwData, string ITXDBVERSION = "50.24") { InsertKeys("ICC_FUNCTIONS", dwData, "MANDANT", "ROWNID"); }
-        public void InsertICC_MENUDEF(DataRow dwData, string ITXDBVERSION = "50.24") { InsertKeys("ICC_MENUDEF", dwData, "MANDANT", "ROWNID"); }
-        public void InsertICC_XDECK(DataRow dwData, string ITXDBVERSION = "50.24") { InsertKeys("ICC_XDECK", dwData, "MANDANT", "KRS", "LFD", "POS", "UPOS", "MTYPE"); }
-        public void InsertKDSTAMM(DataRow dwData, string ITXDBVERSION = "50.24") { InsertKeys("KDSTAMM", dwData, "KDMANDANT", "KDKUNDNR"); }
-        public void InsertKUNDVER(DataRow dwData, string ITXDBVERSION = "50.24") { InsertKeys("KUNDVER", dwData, "KDVMANDANT", "KDVKUNDNR", "KDVVB", "KDVVG"); }
-        public void InsertLOGINFO(DataRow dwData, string ITXDBVERSION = "50.24") { InsertKeys("LOGINFO", dwData, "FINTERID"); }
-        public void InsertMDECK(DataRow dwData, string ITXDBVERSION = "50.24") { InsertKeys("MDECK", dwData, "MDMANDANT", "MDSA", "MDAUFKRS", "MDAUFLFD", "MDAUFPOS", "MDTYP", "MDRPOS"); }
-        public void InsertQPZUORD(DataRow dwData, string ITXDBVERSION = "50.24") { InsertKeys("QPZUORD", dwData, "QPZMANDANT", "QPZART", "QPZVAR", "QPZPNRKRS", "QPZPLFDNR"); }
-        public void InsertSDDAT(DataRow dwData, string ITXDBVERSION = "50.24") { InsertKeys("SDDAT", dwData, "SDSA", "SDKEY"); }
-        public void InsertVAFARBEN(DataRow dwData, string ITXDBVERSION = "50.24") { InsertKeys("VAFARBEN", dwData, "VAFMANDANT", "VAFKOLL", "VAFART", "VAFFARBE"); }
-        public void InsertVKKOPF(DataRow dwData, string ITXDBVERSION = "50.24") { InsertKeys("VKKOPF", dwData, "VKKMANDANT", "VKKAUFKRS", "VKKAUFLFD"); }
-        public void InsertVKPOS(DataRow dwData, string ITXDBVERSION = "50.24") { InsertKeys("VKPOS", dwData, "VKPMANDANT", "VKPSA", "VKPAUFKRS", "VKPAUFLFD", "VKPAUFPOS"); }
-        public void InsertVVLIEF(DataRow dwData, string ITXDBVERSION = "50.24") { InsertKeys("VVLIEF", dwData, "VVMANDANT", "VVLIEFSCH"); }
-        public void InsertVVPACK(DataRow dwData, string ITXDBVERSION = "50.24") { InsertKeys("VVPACK", dwData, "VVPMANDANT", "VVPLIEFSCH", "VVPPACKNR"); }
-        public void InsertVVTLIEF(DataRow dwData, string ITXDBVERSION = "50.24") { InsertKeys("VVTLIEF", dwData, "VVTMANDANT", "VVTLIEFSCH", "VVTLIEFSCHPOS"); }
-        public void InsertWAFARBEN(DataRow dwData, string ITXDBVERSION = "50.24") { InsertKeys("WAFARBEN", dwData, "WAFMANDANT", "WAFART", "WAFVAR", "WAFZUART", "WAFZUSATZ"); }
-        public void InsertWAPROF(DataRow dwData, string ITXDBVERSION = "50.24") { InsertKeys("WAPROF", dwData, "WAPMANDANT", "WAPWAKZ", "WAPART", "WAPVAR", "WAPANFART"); }
-        public void InsertWASTAMM(DataRow dwData, string ITXDBVERSION = "50.24") { InsertKeys("WASTAMM", dwData, "WAMANDANT", "WAART", "WAVAR"); }
-        public void InsertWASTGA(DataRow dwData, string ITXDBVERSION = "50.24") { InsertKeys("WASTGA", dwData, "WAGMANDANT", "WAGART", "WAGVAR", "WAGWCOL", "WAGPSA", "WAGPOS", "WAGFOLGEPOS"); }
-        public void InsertWASTKE(DataRow dwData, string ITXDBVERSION = "50.24") { InsertKeys("WASTKE", dwData, "WAKMANDANT", "WAKART", "WAKVAR", "WAKWCOL"); }
-        public void InsertWASTPASS(DataRow dwData, string ITXDBVERSION = "50.24") { InsertKeys("WASTPASS", dwData, "WSPMANDANT", "WSPART", "WSPVAR", "WSPPOS"); }
-        public void InsertWBBEW(DataRow dwData, string ITXDBVERSION = "50.24") { InsertKeys("WBBEW", dwData, "WBEWMANDANT", "WBEWBELEG", "WBEWLFDNR"); }
-        public void InsertWBBST(DataRow dwData, string ITXDBVERSION = "50.24") { InsertKeys("WBBST", dwData, "WBBMANDANT", "WBBRWKRS", "WBBRWLFD", "WBBPOS"); }
-        public void InsertWBDAT(DataRow dwData, string ITXDBVERSION = "50.24") { InsertKeys("WBDAT", dwData, "WBMANDANT", "WBRWKRS", "WBRWLFD"); }
-        public void InsertWDECK(DataRow dwData, string ITXDBVERSION = "50.24") { InsertKeys("WDECK", dwData, "WDMANDANT", "WDSA", "WDAUFKRS", "WDAUFLFD", "WDAUFPOS", "WDTYP", "WDUPOS"); }
-        public void InsertWGBST(DataRow dwData, string ITXDBVERSION = "50.24") { InsertKeys("WGBST", dwData, "WGMANDANT", "WGSA", "WGKUNDNR", "WGWERK", "WGABT", "WGWAKZ", "WGART", "WGVAR", "WGFARBE", "WGBESCHICH", "WGDESS", "WGCOLORIT", "WGZUSTAND", "WGZENSUR", "WGZENSURKZ", "WGLO", "WGMJJ", "WGMM"); }
-        public void InsertWTEINZ(DataRow dwData, string ITXDBVERSION = "50.24") { InsertKeys("WTEINZ", dwData, "WTEMANDANT", "WTEEINZNR"); }
-        public void InsertWTGEW(DataRow dwData, string ITXDBVERSION = "50.24") { InsertKeys("WTGEW", dwData, "WTGMANDANT", "WTGART", "WTGVAR"); }
-        public void InsertWTPASS(DataRow dwData, string ITXDBVERSION = "50.24") { InsertKeys("WTPASS", dwData, "WTPMANDANT", "WTPPASSNR"); }
-        public void InsertWTSAER(DataRow dwData, string ITXDBVERSION = "50.24") { InsertKeys("WTSAER", dwData, "WTBMANDANT", "WTBSRFNR"); }
-        public void InsertWTSCHUSS(DataRow dwData, string ITXDBVERSION = "50.24") { InsertKeys("WTSCHUSS", dwData, "WTSMANDANT", "WTSSFLGNR"); }
+        public void InsertABAUFM(DataRow dwData, string ITXDBVERSION = "50.24") { InsertRow("ABAUFM", dwData); }
+        public void InsertABFOLGE(DataRow dwData, string ITXDBVERSION = "50.24") { InsertRow("ABFOLGE", dwData); }
+        public void InsertABKOPF(DataRow dwData, string ITXDBVERSION = "50.24") { InsertRow("ABKOPF", dwData); }
+        public void InsertABPOS(DataRow dwData, string ITXDBVERSION = "50.24") { InsertRow("ABPOS", dwData); }
+        public void InsertABPR(DataRow dwData, string ITXDBVERSION = "50.24") { InsertRow("ABPR", dwData); }
+        public void InsertBAAUF(DataRow dwData, string ITXDBVERSION = "50.24") { InsertRow("BAAUF", dwData); }
+        public void InsertBABST(DataRow dwData, string ITXDBVERSION = "50.24") { InsertRow("BABST", dwData); }
+        public void InsertBASTGA(DataRow dwData, string ITXDBVERSION = "50.24") { InsertRow("BASTGA", dwData); }
+        public void InsertBASTGAD(DataRow dwData, string ITXDBVERSION = "50.24") { InsertRow("BASTGAD", dwData); }
+        public void InsertBHSATZ(DataRow dwData, string ITXDBVERSION = "50.24") { InsertRow("BHSATZ", dwData); }
+        public void InsertBSFARB(DataRow dwData, string ITXDBVERSION = "50.24") { InsertRow("BSFARB", dwData); }
+        public void InsertBSGROE(DataRow dwData, string ITXDBVERSION = "50.24") { InsertRow("BSGROE", dwData); }
+        public void InsertBSSATZ(DataRow dwData, string ITXDBVERSION = "50.24") { InsertRow("BSSATZ", dwData); }
+        public void InsertEKKOPF(DataRow dwData, string ITXDBVERSION = "50.24") { InsertRow("EKKOPF", dwData); }
+        public void InsertEKPOS(DataRow dwData, string ITXDBVERSION = "50.24") { InsertRow("EKPOS", dwData); }
+        public void InsertEKVRECH(DataRow dwData, string ITXDBVERSION = "50.24") { InsertRow("EKVRECH", dwData); }
+        public void InsertFBEW(DataRow dwData, string ITXDBVERSION = "50.24") { InsertRow("FBEW", dwData); }
+        public void InsertFBST(DataRow dwData, string ITXDBVERSION = "50.24") { InsertRow("FBST", dwData); }
+        public void InsertFCHAR(DataRow dwData, string ITXDBVERSION = "50.24") { InsertRow("FCHAR", dwData); }
+        public void InsertFDECK(DataRow dwData, string ITXDBVERSION = "50.24") { InsertRow("FDECK", dwData); }
+        public void InsertFGBST(DataRow dwData, string ITXDBVERSION = "50.24") { InsertRow("FGBST", dwData); }
+        public void InsertFSSTUELI(DataRow dwData, string ITXDBVERSION = "50.24") { InsertRow("FSSTUELI", dwData); }
+        public void InsertGAAUF(DataRow dwData, string ITXDBVERSION = "50.24") { InsertRow("GAAUF", dwData); }
+        public void InsertGASTGA(DataRow dwData, string ITXDBVERSION = "50.24") { InsertRow("GASTGA", dwData); }
+        public void InsertGSCOLOR(DataRow dwData, string ITXDBVERSION = "50.24") { InsertRow("GSCOLOR", dwData); }
+        public void InsertGZKON(DataRow dwData, string ITXDBVERSION = "50.24") { InsertRow("GZKON", dwData); }
+        public void InsertICC_ABPOSFS(DataRow dwData, string ITXDBVERSION = "50.24") { InsertRow("ICC_ABPOSFS", dwData); }
+        public void InsertICC_ABPOS_MCO(DataRow dwData, int option, string ITXDBVERSION = "50.24") { InsertRow("ICC_ABPOS_MCO", dwData); }
+        public void InsertICC_FOLDERS(DataRow dwData, string ITXDBVERSION = "50.24") { InsertRow("ICC_FOLDERS", dwData); }
+        public void InsertICC_FUNCTIONS(DataRow dwData, string ITXDBVERSION = "50.24") { InsertRow("ICC_FUNCTIONS", dwData); }
+        public void InsertICC_MENUDEF(DataRow dwData, string ITXDBVERSION = "50.24") { InsertRow("ICC_MENUDEF", dwData); }
+        public void InsertICC_XDECK(DataRow dwData, string ITXDBVERSION = "50.24") { InsertRow("ICC_XDECK", dwData); }
+        public void InsertKDSTAMM(DataRow dwData, string ITXDBVERSION = "50.24") { InsertRow("KDSTAMM", dwData); }
+        public void InsertKUNDVER(DataRow dwData, string ITXDBVERSION = "50.24") { InsertRow("KUNDVER", dwData); }
+        public void InsertLOGINFO(DataRow dwData, string ITXDBVERSION = "50.24") { InsertRow("LOGINFO", dwData); }
+        public void InsertMDECK(DataRow dwData, string ITXDBVERSION = "50.24") { InsertRow("MDECK", dwData); }
+        public void InsertQPZUORD(DataRow dwData, string ITXDBVERSION = "50.24") { InsertRow("QPZUORD", dwData); }
+        public void InsertSDDAT(DataRow dwData, string ITXDBVERSION = "50.24") { InsertRow("SDDAT", dwData); }
+        public void InsertVAFARBEN(DataRow dwData, string ITXDBVERSION = "50.24") { InsertRow("VAFARBEN", dwData); }
+        public void InsertVKKOPF(DataRow dwData, string ITXDBVERSION = "50.24") { InsertRow("VKKOPF", dwData); }
+        public void InsertVKPOS(DataRow dwData, string ITXDBVERSION = "50.24") { InsertRow("VKPOS", dwData); }
+        public void InsertVVLIEF(DataRow dwData, string ITXDBVERSION = "50.24") { InsertRow("VVLIEF", dwData); }
+        public void InsertVVPACK(DataRow dwData, string ITXDBVERSION = "50.24") { InsertRow("VVPACK", dwData); }
+        public void InsertVVTLIEF(DataRow dwData, string ITXDBVERSION = "50.24") { InsertRow("VVTLIEF", dwData); }
+        public void InsertWAFARBEN(DataRow dwData, string ITXDBVERSION = "50.24") { InsertRow("WAFARBEN", dwData); }
+        public void InsertWAPROF(DataRow dwData, string ITXDBVERSION = "50.24") { InsertRow("WAPROF", dwData); }
+        public void InsertWASTAMM(DataRow dwData, string ITXDBVERSION = "50.24") { InsertRow("WASTAMM", dwData); }
+        public void InsertWASTGA(DataRow dwData, string ITXDBVERSION = "50.24") { InsertRow("WASTGA", dwData); }
+        public void InsertWASTKE(DataRow dwData, string ITXDBVERSION = "50.24") { InsertRow("WASTKE", dwData); }
+        public void InsertWASTPASS(DataRow dwData, string ITXDBVERSION = "50.24") { InsertRow("WASTPASS", dwData); }
+        public void InsertWBBEW(DataRow dwData, string ITXDBVERSION = "50.24") { InsertRow("WBBEW", dwData); }
+        public void InsertWBBST(DataRow dwData, string ITXDBVERSION = "50.24") { InsertRow("WBBST", dwData); }
+        public void InsertWBDAT(DataRow dwData, string ITXDBVERSION = "50.24") { InsertRow("WBDAT", dwData); }
+        public void InsertWDECK(DataRow dwData, string ITXDBVERSION = "50.24") { InsertRow("WDECK", dwData); }
+        public void InsertWGBST(DataRow dwData, string ITXDBVERSION = "50.24") { InsertRow("WGBST", dwData); }
+        public void InsertWTEINZ(DataRow dwData, string ITXDBVERSION = "50.24") { InsertRow("WTEINZ", dwData); }
+        public void InsertWTGEW(DataRow dwData, string ITXDBVERSION = "50.24") { InsertRow("WTGEW", dwData); }
+        public void InsertWTPASS(DataRow dwData, string ITXDBVERSION = "50.24") { InsertRow("WTPASS", dwData); }
+        public void InsertWTSAER(DataRow dwData, string ITXDBVERSION = "50.24") { InsertRow("WTSAER", dwData); }
+        public void InsertWTSCHUSS(DataRow dwData, string ITXDBVERSION = "50.24") { InsertRow("WTSCHUSS", dwData); }
 
         /// <summary>
         /// Writes every column of one WTSAER row, found by its key WTBMANDANT, WTBSRFNR. The row

@@ -16,7 +16,7 @@ namespace Tests
             const string wd = "INSERT INTO WDECK (WDMANDANT,WDTYP,WDUPOS,WDWAKZ,WDAUFKRS,WDAUFLFD,WDART,WDVAR,WDZUGET,WDRESERV,WDSA,WDAUFPOS,WDFARBE,WDBESCHICH) VALUES ('00','B','01','F','VK','000001','A1','V',0,0,";
             db.Sql(wd + "'K','001','RED','B1')");
             db.Sql(wd + "'V','002','BLUE',NULL)");
-            db.Sql("INSERT INTO WASTAMM (WAMANDANT,WAART,WAVAR,WAKUNDNR,WABEZ) VALUES ('00','A1','V','        ','Twill')");
+            db.Lib.SaveWASTAMM(db.Row("WASTAMM", "WAMANDANT", "00", "WAART", "A1", "WAVAR", "V", "WAKUNDNR", "        ", "WABEZ", "Twill"), null);
             db.Sql("INSERT INTO WAFARBEN (WAFMANDANT,WAFART,WAFVAR,WAFZUART,WAFZUSATZ,WAFBEZ) VALUES ('00','A1','V','K','RED','Red'),('00','A1','V','K','B1','Coated'),('00','A1','V','K','GREEN','Green')");
             return db.Row("WDECK", "WDMANDANT", "00", "WDAUFKRS", "VK", "WDAUFLFD", "000001", "WDAUFPOS", "001", "WDSA", "K", "WDTYP", "B",
                 "WDART", "A1", "WDVAR", "V", "WDFARBE", "RED");

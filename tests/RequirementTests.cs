@@ -42,15 +42,19 @@ namespace Tests
             using (var db = new Database())
             {
                 DataRow ba = db.Row("BAAUF", "BAMANDANT", "00", "BAAUFTYP", "B", "BAAUFKRS", "KA", "BAAUFLFD", "000001", "BAAUFPOS", "001",
-                    "BASA", "1", "BAPOS", "01", "BAKART", "K1", "BAMTR2", "100");
-                db.Lib.SaveBAAUF(ba, null);
-                ba["BAMTR2"] = "200";
+                    "BASA", "1", "BAPOS", "01", "BAKART", "K1", "BAMTR1", "50", "BAMTR2", "100");
                 db.Lib.SaveBAAUF(ba, null);
                 DataRow found = db.Lib.QueryBAAUF(ba, 1).Tables["BAAUF"].Rows[0];
+                Assert.Equal("K1", found["BAKART"]);   // a new row keeps every column given
+                Assert.Equal("50", found["BAMTR1"].ToString());
+                ba["BAMTR2"] = "200";
+                ba["BAKART"] = "K2";
+                db.Lib.SaveBAAUF(ba, null);
+                found = db.Lib.QueryBAAUF(ba, 1).Tables["BAAUF"].Rows[0];
                 Assert.Equal("200", found["BAMTR2"]);
-                Assert.Equal(DBNull.Value, found["BAKART"]);   // option 2 writes BAMTR2 and BAANZ2 only
+                Assert.Equal("K1", found["BAKART"]);   // option 2 writes BAMTR2 and BAANZ2 only
                 db.Lib.UpdateBAAUF(ba, "50.24", 1);
-                Assert.Equal("K1", db.Lib.QueryBAAUF(ba, 1).Tables["BAAUF"].Rows[0]["BAKART"]);
+                Assert.Equal("K2", db.Lib.QueryBAAUF(ba, 1).Tables["BAAUF"].Rows[0]["BAKART"]);
 
                 foreach (string pos in new[] { "001", "002" })
                     db.Lib.SaveBAAUF(db.Row("BAAUF", "BAMANDANT", "00", "BAAUFTYP", "C", "BAAUFKRS", "KA", "BAAUFLFD", "000001", "BAAUFPOS", pos, "BASA", "2", "BAPOS", "01"), null);
