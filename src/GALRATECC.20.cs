@@ -327,10 +327,12 @@ namespace OBVEZO.DataBase.Tools
             if (ds.Tables.Count > 0)
             {
                 tbSource = ds.Tables[0];
-                if (tbSource.Rows.Count > 0)
+                // Option 1 does not match ABAAUFTYP; the record is the found row with the row's ABAAUFTYP.
+                DataRow[] found = tbSource.Select("ISNULL(ABAAUFTYP,'')='" + dwData["ABAAUFTYP"] + "'");
+                if (found.Length > 0)
                 {
                     bCanUpdate = true;
-                    myRow = tbSource.Rows[0];
+                    myRow = found[0];
                 }
                 else
                 {
@@ -438,10 +440,12 @@ namespace OBVEZO.DataBase.Tools
             if (ds.Tables.Count > 0)
             {
                 tbSource = ds.Tables[0];
-                if (tbSource.Rows.Count > 0)
+                // Option 1 does not match ART and VAR; the record is the found row with the row's ART and VAR.
+                DataRow[] found = tbSource.Select("ISNULL(ART,'')='" + dwData["ART"] + "' AND ISNULL([VAR],'')='" + dwData["VAR"] + "'");
+                if (found.Length > 0)
                 {
                     bCanUpdate = true;
-                    myRow = tbSource.Rows[0];
+                    myRow = found[0];
                 }
                 else
                 {

@@ -44,12 +44,12 @@ namespace OBVEZO.DataBase.Tools
             if (tDataDbGW.Tables.Count > 0)
             {
                 dtData1 = tDataDbGW.Tables[0];
-                if (dtData1.Rows.Count > 0)
+                // Option 2 does not match MDSA; the record is the found row with the row's MDSA.
+                DataRow[] found = dtData1.Select("ISNULL(MDSA,'')='" + dwData["MDSA"] + "'");
+                if (found.Length > 0)
                 {
                     bHaveData = true;
-                    // Only the first row is used. Any further rows the query returns are neither
-                    // mapped nor saved.
-                    dwDb = dtData1.Rows[0];
+                    dwDb = found[0];
                 }
                 else
                 {

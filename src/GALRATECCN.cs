@@ -178,17 +178,17 @@ namespace OBVEZO.DataBase.Tools
                     // The unit price is FEPREIS1*0.01/FEMINBSLM1, so 5000 and 10 give 5. A
                     // FEMINBSLM1 of zero makes Oracle raise a division error for the whole
                     // statement. MAX lets several matching rows reduce to one price.
-                    cmd.CommandText = @"   UPDATE ICC_ABAUFM M SET (M.PRSTD)= (SELECT MAX(FEPREIS1*0.01/FEMINBSLM1) FROM FSEINK W WHERE ABAART=W.FEART AND FEFARBE='          ' AND FEGROE='       ' ) WHERE EXISTS(SELECT 1  FROM FSEINK W WHERE ABAART=W.FEART AND FEFARBE='          ' AND FEGROE='       ');";
+                    cmd.CommandText = @"   UPDATE ICC_ABAUFM M SET (M.PRSTD)= (SELECT MAX(FEPREIS1*0.01/FEMINBSLM1) FROM FSEINK W WHERE ABAART=W.FEART AND FEFARBE='          ' AND FEGROE='       ' ) WHERE EXISTS(SELECT 1  FROM FSEINK W WHERE ABAART=W.FEART AND FEFARBE='          ' AND FEGROE='       ')";
                     break;
                 case 25:
                     // This is narrower than option 24 because the colour must match. Running 24,
                     // then 25, then 26 lets the most specific price overwrite the broader ones.
-                    cmd.CommandText = @"UPDATE ICC_ABAUFM M SET (M.PRSTD)= (SELECT FEPREIS1*0.01/FEMINBSLM1 FROM FSEINK W WHERE ABAART=W.FEART AND ABAFARBE=FEFARBE AND FEGROE='       ')  WHERE EXISTS(SELECT 1  FROM FSEINK W WHERE ABAART=W.FEART AND ABAFARBE=FEFARBE AND FEGROE='       ');";
+                    cmd.CommandText = @"UPDATE ICC_ABAUFM M SET (M.PRSTD)= (SELECT FEPREIS1*0.01/FEMINBSLM1 FROM FSEINK W WHERE ABAART=W.FEART AND ABAFARBE=FEFARBE AND FEGROE='       ')  WHERE EXISTS(SELECT 1  FROM FSEINK W WHERE ABAART=W.FEART AND ABAFARBE=FEFARBE AND FEGROE='       ')";
                     break;
                 case 26:
                     // This is the narrowest price match, requiring both colour and size. A scalar
                     // subquery that finds more than one row makes the update fail.
-                    cmd.CommandText = @"UPDATE ICC_ABAUFM M SET (M.PRSTD)=(SELECT FEPREIS1*0.01/FEMINBSLM1 FROM FSEINK W WHERE ABAART=W.FEART AND ABAFARBE=FEFARBE AND ABAGROE=FEGROE) WHERE EXISTS(SELECT 1  FROM FSEINK W WHERE ABAART=W.FEART AND ABAFARBE=FEFARBE AND ABAGROE=FEGROE);";
+                    cmd.CommandText = @"UPDATE ICC_ABAUFM M SET (M.PRSTD)=(SELECT FEPREIS1*0.01/FEMINBSLM1 FROM FSEINK W WHERE ABAART=W.FEART AND ABAFARBE=FEFARBE AND ABAGROE=FEGROE) WHERE EXISTS(SELECT 1  FROM FSEINK W WHERE ABAART=W.FEART AND ABAFARBE=FEFARBE AND ABAGROE=FEGROE)";
                     break;
                 case 41:
                     // The actual quantity is SUM(FBWME)*0.01, so 12345 gives 123.45. Only

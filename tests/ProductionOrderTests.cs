@@ -30,6 +30,34 @@ namespace Tests
             }
         }
 
+        // Each of these Saves looks its row up without one column of its Update's key (MDSA,
+        // ABAAUFTYP, ART): a row that differs only there is a new row, and the first keeps its values.
+        [Fact]
+        public void Saves_tell_rows_apart_by_the_whole_update_key()
+        {
+            using (var db = new Database())
+            {
+                DataRow md = db.Row("MDECK", "MDMANDANT", "00", "MDSA", "K", "MDAUFKRS", "FA", "MDAUFLFD", "000123", "MDAUFPOS", "001", "MDTYP", "B", "MDRPOS", "01");
+                DataRow ma = db.Row("ABAUFM", "ABAMANDANT", "00", "ABAAUFTYP", "R", "ABAAUFKRS", "FA", "ABAAUFLFD", "000123", "ABAAUFPOS", "001", "ABAAPOS", "01");
+                DataRow fs = db.Row("ICC_ABPOSFS", "KRS", "FA", "LFD", "000123", "ART", "SHIRT", "VAR", "V", "FARBE", "RED");
+                foreach (var (table, row, key, text, save) in new (string, DataRow, string, string, System.Action<DataRow>)[] {
+                    ("MDECK", md, "MDSA", "MDMAT", r => db.Lib.SaveMDECK(r)),
+                    ("ABAUFM", ma, "ABAAUFTYP", "ABAPARTIE", r => db.Lib.SaveABAUFM(r)),
+                    ("ICC_ABPOSFS", fs, "ART", "REMARK", r => db.Lib.SaveICC_ABPOSFS(r)) })
+                {
+                    row[text] = "ONE";
+                    save(row);
+                    row[key] = "X";
+                    row[text] = "TWO";
+                    save(row);
+                    DataTable all = db.Sql("SELECT " + key + "," + text + " FROM " + table + " ORDER BY " + text);
+                    Assert.Equal(2, all.Rows.Count);
+                    Assert.Equal("ONE", all.Rows[0][text]);
+                    Assert.Equal("X", all.Rows[1][key]);
+                }
+            }
+        }
+
         [Fact]
         public void An_order_header_with_routing_materials_settings_and_prices_is_saved_read_and_deleted()
         {

@@ -125,7 +125,7 @@ namespace Tests
                 db.Sql("INSERT INTO WBBST (WBBART,WBBVAR,WBBFARBE,WBBBESCHICH,WBBISTKLG,WBBEINDAT,WBBZENSUR,WBBZENSURKZ) VALUES " +
                     "('FAB1','V1','FRED','FIN',5000,'20260110',1,'A'),('FAB1','V1','FRED','FIN',7500,'20260105',1,'A'),('FAB1','V1','FRED','FIN',2000,'20260101',2,'B')");
                 db.Sql("INSERT INTO TXTIND (TXTIMANDANT,TXTIPIND,TXTISIND,TXTITXTART) VALUES ('00','P1','C1ART1','VAD')");
-                db.Sql("INSERT INTO TXTKON (TXTKMANDANT,TXTKPIND,TXTKPOS,TXTKTEXT) VALUES ('00','P1',1,' cotton ')");
+                db.Sql("INSERT INTO TXTKON (TXTKMANDANT,TXTKPIND,TXTKPOS,TXTKTEXT) VALUES ('00','P1',1,' cotton '),('00','P1',2,'silk')");
 
                 foreach (int option in new[] { 2, 3, 4, 5, 6, 7, 8, 9, 9999 }) db.Lib.UpdateICC_VKAV95(null, option);
 
@@ -140,7 +140,7 @@ namespace Tests
                 Assert.Equal(2.0, line["FQTY2"]);
                 Assert.Equal(7.5, line["FQTY1OVER"]);
                 Assert.Equal(0.0, line["VKPOPENDEL"]);
-                Assert.Equal("cotton", line["STRUCTURE"]);
+                Assert.Equal("cotton,silk", line["STRUCTURE"]);
                 Assert.Equal(150.0, line["FWIDTH"]);
                 Assert.Equal(" ", line["VKPERL"]);
 
