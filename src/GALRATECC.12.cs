@@ -207,7 +207,7 @@ public partial class GALRATECC: WPFExcelReport.BaseFunction
                     break;
                 case 8:
                     cmd.CommandText = @"SELECT DISTINCT F.* FROM FSSTAMM F " +
-                        " RIGHT JOIN ABPOS ON ABPMANDANT=FSMANDANT AND FSART=ABPART" +
+                        " RIGHT JOIN ABPOS ON ABPMANDANT=FSMANDANT AND FSART=ABPART AND FSVAR=ABPVAR" +
                         " WHERE ABPMANDANT=:ABPMANDANT" +
                         " AND ABPART=:ABPART" +
                         " AND ABPVAR=:ABPVAR";

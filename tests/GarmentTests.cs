@@ -188,6 +188,8 @@ namespace Tests
                 Assert.Equal(new[] { "V1", "V2" }, Col(T(db.Lib.QueryFSSTAMM(art, 4)), "FSVAR"));
                 Assert.Equal("K3", T(db.Lib.QueryFSSTAMM(art, 7)).Rows[0]["FSKOLL"]);
                 Assert.Equal(new[] { "2SHIRT", "2SHIRT", "PANTS" }, Col(T(db.Lib.QueryFSSTAMM(bill, 5)), "FSART"));
+                db.Sql("INSERT INTO ABPOS (ABPMANDANT,ABPART,ABPVAR) VALUES ('00','2SHIRT','V2')");
+                Assert.Equal(new[] { "Shirt2" }, Col(T(db.Lib.QueryFSSTAMM(db.Row("ABPOS", "ABPMANDANT", "00", "ABPART", "2SHIRT", "ABPVAR", "V2"), 8)), "FSABEZ"));
 
                 db.Sql("INSERT INTO FSEINK (FEMANDANT,FEART,FEVAR,FEMINBSLM1) VALUES ('00','A','V',0),('00','B','V',10),('00','C','V',NULL)");
                 db.Lib.UpdateFSEINK(db.Row("FSEINK"), "50.24", 2);
