@@ -60,9 +60,9 @@ namespace OBVEZO.DataBase.Tools
                     cmd.CommandText = "UPDATE ICC_ABPOS_MCO M SET (XLP,XL)=(SELECT ABPSOLLMENGE7*0.01,ABPEALFM*0.01 FROM ABPOS P WHERE M.KRS=P.ABPAUFKRS AND M.LFD=P.ABPAUFLFD AND M.ART=P.ABPART AND M.VAR=P.ABPVAR AND M.FARBE=P.ABPFARBE AND P.ABPGROE='XL     ') WHERE EXISTS (SELECT 1 FROM ABPOS P WHERE M.KRS=P.ABPAUFKRS AND M.LFD=P.ABPAUFLFD AND M.ART=P.ABPART AND M.VAR=P.ABPVAR AND M.FARBE=P.ABPFARBE AND P.ABPGROE='XL     ' )";
                     break;
                 case 6:
-                    // This is Oracle arithmetic, so a NULL in any size column makes the total
-                    // NULL. A size with no order line keeps whatever value it already had.
-                    cmd.CommandText = " UPDATE ICC_ABPOS_MCO SET QTY=S+M+L+XL,QTYP=SP+MP+LP+XLP";
+                    // This is Oracle arithmetic, so a NULL size column is counted as zero in the
+                    // total. A size with no order line keeps whatever value it already had.
+                    cmd.CommandText = " UPDATE ICC_ABPOS_MCO SET QTY=NVL(S,0)+NVL(M,0)+NVL(L,0)+NVL(XL,0),QTYP=NVL(SP,0)+NVL(MP,0)+NVL(LP,0)+NVL(XLP,0)";
                     break;
                 case 7:
                     // This is the open quantity, for example 120 minus 80 gives 40. It goes

@@ -158,6 +158,7 @@ namespace Tests
                 // A colour without size lines keeps no sizes, but still gets the order's price.
                 DataRow c2 = db.Sql("SELECT * FROM ICC_ABPOS_MCO WHERE ABCOID='C2'").Rows[0];
                 Assert.Equal(System.DBNull.Value, c2["S"]);
+                Assert.Equal(0.0, System.Convert.ToDouble(c2["QTY"]));
                 Assert.Equal(4.0, c2["MPRICE"]);
             }
         }
