@@ -75,15 +75,19 @@ namespace Tests
                 DataTable lines = db.Sql("SELECT EKPWE1, EKPWE3 FROM EKPOS ORDER BY EKPAUFLFD, EKPAUFPOS");
                 Assert.Equal(new object[] { 3135.0, 1254.0, 1007.0, 251.0, 9.0, 9.0, 5.0, 5.0 },
                     new[] { lines.Rows[0], lines.Rows[1], lines.Rows[2], lines.Rows[3] }.SelectMany(r => r.ItemArray));
+                // The same order number under another client is neither summed in nor written.
+                db.Sql("INSERT INTO EKKOPF (EKKMANDANT,EKKAUFKRS,EKKAUFLFD,EKKWE1,EKKME1,EKKWE3) VALUES ('01','EK','000010',7,7,7)");
+                db.Sql("INSERT INTO EKPOS (EKPMANDANT,EKPAUFKRS,EKPAUFLFD,EKPAUFPOS,EKPSA,EKPWE1,EKPME1,EKPWE3) VALUES ('01','EK','000010','001','PO',100,100,100)");
 
                 db.Lib.UpdateEKKOPF(db.Row("EKKOPF", "EKKMANDANT", "00", "EKKAUFKRS", "EK", "EKKAUFLFD", "000010"), 2);
-                DataTable heads = db.Sql("SELECT EKKWE1, EKKME1, EKKWE3 FROM EKKOPF ORDER BY EKKAUFLFD");
+                DataTable heads = db.Sql("SELECT EKKWE1, EKKME1, EKKWE3 FROM EKKOPF ORDER BY EKKMANDANT, EKKAUFLFD");
                 Assert.Equal(new object[] { 4142.0, 3500.0, 7.0 }, heads.Rows[0].ItemArray);
                 Assert.Equal(new object[] { 7.0, 7.0, 7.0 }, heads.Rows[1].ItemArray);
                 db.Lib.UpdateEKKOPF(Key(db, "001"), 21);
-                heads = db.Sql("SELECT EKKWE1, EKKME1, EKKWE3 FROM EKKOPF ORDER BY EKKAUFLFD");
+                heads = db.Sql("SELECT EKKWE1, EKKME1, EKKWE3 FROM EKKOPF ORDER BY EKKMANDANT, EKKAUFLFD");
                 Assert.Equal(new object[] { 4142.0, 3500.0, 1505.0 }, heads.Rows[0].ItemArray);
                 Assert.Equal(new object[] { 7.0, 7.0, 7.0 }, heads.Rows[1].ItemArray);
+                Assert.Equal(new object[] { 7.0, 7.0, 7.0 }, heads.Rows[2].ItemArray);
 
                 // Options 2, 3 and 4 write only their columns, and only on PO lines.
                 foreach (string pos in new[] { "001", "003" })
