@@ -233,7 +233,7 @@ namespace OBVEZO.DataBase.Tools
                 // sales positions with VKPSA 'AJ' are never used as the source.
                 case 3:
                     //计算Aj需求日期
-                    iDBCommand.CommandText = @"UPDATE WDECK A SET WDDAT = (SELECT DECODE(B.VKPFREITERM,0,B.VKPWUTERM,B.VKPFREITERM) FROM VKPOS B WHERE VKPSA <>'AJ' AND B.VKPMANDANT = A.WDMANDANT AND B.VKPAUFKRS = A.WDAUFKRS AND B.VKPAUFLFD = A.WDAUFLFD AND B.VKPAUFPOS = A.WDAUFPOS ) WHERE A.WDSA = 'K' AND A.WDAUFKRS =:WDAUFKRS AND A.WDAUFLFD =:WDAUFLFD  AND A.WDAUFPOS =:WDAUFPOS";
+                    iDBCommand.CommandText = @"UPDATE WDECK A SET WDDAT = (SELECT DECODE(B.VKPFREITERM,0,B.VKPWUTERM,B.VKPFREITERM) FROM VKPOS B WHERE VKPSA <>'AJ' AND B.VKPMANDANT = A.WDMANDANT AND B.VKPAUFKRS = A.WDAUFKRS AND B.VKPAUFLFD = A.WDAUFLFD AND B.VKPAUFPOS = A.WDAUFPOS ) WHERE A.WDSA = 'K' AND A.WDMANDANT =:WDMANDANT AND A.WDAUFKRS =:WDAUFKRS AND A.WDAUFLFD =:WDAUFLFD  AND A.WDAUFPOS =:WDAUFPOS";
                     iDBCommand.Parameters.Add("WDMANDANT", OracleType.NVarChar).Value = dwData["WDMANDANT"].ToString();
                     iDBCommand.Parameters.Add("WDAUFKRS", OracleType.NVarChar).Value = dwData["WDAUFKRS"].ToString();
                     iDBCommand.Parameters.Add("WDAUFLFD", OracleType.NVarChar).Value = dwData["WDAUFLFD"].ToString();

@@ -275,6 +275,10 @@ namespace Tests
                 Assert.Equal(1, Count(db, "WDECK"));
                 db.Lib.DeleteWDECK("00", "VK", "000001", "", "", 2);
                 Assert.Equal(0, Count(db, "WDECK"));
+                // Another client's requirement with the same order number keeps its date.
+                db.Sql("INSERT INTO WDECK (WDMANDANT,WDSA,WDAUFKRS,WDAUFLFD,WDAUFPOS,WDDAT) VALUES ('01','K','VK','000001','001','20260101')");
+                db.Lib.UpdateWDECK(order, "50.24", 3);
+                Assert.Equal("20260101", db.Sql("SELECT WDDAT FROM WDECK WHERE WDMANDANT='01'").Rows[0]["WDDAT"]);
             }
         }
 
