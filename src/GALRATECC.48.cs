@@ -86,7 +86,7 @@ namespace OBVEZO.DataBase.Tools
             oco_Command_db.Parameters.Add("WAFSTDGW", OracleType.Number).Value = dwData["WAFSTDGW"].ToString();   
             oco_Command_db.Parameters.Add("WARWBRT", OracleType.Number).Value = dwData["WARWBRT"].ToString();
             oco_Command_db.Parameters.Add("WAFBRTL", OracleType.Number).Value = dwData["WAFBRTL"].ToString();
-            oco_Command_db.Parameters.Add("WAFBRTU", OracleType.DateTime).Value = dwData["WAFBRTU"].ToString();
+            oco_Command_db.Parameters.Add("WAFBRTU", OracleType.Number).Value = dwData["WAFBRTU"].ToString();
             oco_Command_db.Parameters.Add("WARGRQM", OracleType.Number).Value = dwData["WARGRQM"].ToString();
             oco_Command_db.Parameters.Add("WAFGRQM", OracleType.Number).Value = dwData["WAFGRQM"].ToString();
             oco_Command_db.Parameters.Add("WARGRLFD", OracleType.Number).Value = dwData["WARGRLFD"].ToString();
