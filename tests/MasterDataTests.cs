@@ -4,7 +4,7 @@ using static Tests.Database;
 
 namespace Tests
 {
-    /// <summary>J9 customers, suppliers and staff, J10 work reports, J11 materials.</summary>
+    /// <summary>Customers, suppliers and staff, work reports, materials.</summary>
     public class MasterDataTests
     {
         [Fact]

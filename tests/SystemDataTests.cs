@@ -4,7 +4,7 @@ using static Tests.Database;
 
 namespace Tests
 {
-    /// <summary>J12 quality plans, J13 system data and menus.</summary>
+    /// <summary>Quality plans, system data and menus.</summary>
     public class SystemDataTests
     {
         [Fact]
