@@ -267,7 +267,6 @@ namespace OBVEZO.DataBase.Tools
             DataTable tbSource = null;
             DataRow myRow = null;
             ds = QueryAPKOPF(apkrs, apdnr);
-            double ikor = 0;
             if (ds.Tables.Count > 0)
             {
                 tbSource = ds.Tables[0];
@@ -279,8 +278,7 @@ namespace OBVEZO.DataBase.Tools
             // When no APKOPF header matches the key, nothing is changed.
             if (myRow != null)
             {
-                ikor = Convert.ToDouble(myRow["APKAENDZL"].ToString()) + 1;
-                myRow["APKAENDZL"] = ikor;
+                myRow["APKAENDZL"] = Convert.ToDouble(myRow["APKAENDZL"].ToString()) + 1;
                 UpdateAPKOPF(myRow, "50.24");
             }
         }

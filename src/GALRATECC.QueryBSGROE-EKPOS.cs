@@ -439,7 +439,7 @@ namespace OBVEZO.DataBase.Tools
             DataTable dtTmp = null;
 
             OracleCommand commd = OracleDB.CreateCommand();
-            string colors = "";
+            string inList = "";
             switch (option)
             {
                 case 1:
@@ -472,7 +472,7 @@ namespace OBVEZO.DataBase.Tools
                     // The IN list comes from the row's ABPART field. Each entry becomes its own
                     // bound parameter. :ABAMANDANT appears twice in the text but is added once,
                     // which works because System.Data.OracleClient binds by name.
-                    colors = dwData["ABPART"].ToString().Trim();
+                    inList = dwData["ABPART"].ToString().Trim();
                     // Quantities are in hundredths: EKPME1 values 1000 and 250 sum to 12.5. The
                     // grouping also uses ABPART, which is not selected, so one supplier can appear
                     // in several rows for the same FSKOLL and FSARTPRGR.
@@ -480,7 +480,7 @@ namespace OBVEZO.DataBase.Tools
                     " SELECT LSLIEFNA,FSKOLL,FSARTPRGR,SUM(EKPME1*0.01) AS EKPME1,EKPMEEH,SUM(EKPWE1*0.01) AS EKPWE1 FROM EKPOS " +
                     " JOIN (SELECT DISTINCT ABAMANDANT,ABPART,FSARTPRGR,FSKOLL,ABAAUFKRS,ABAAUFLFD,ABAAUFPOS FROM ICC_ABAUFM " +
                     " WHERE ABAMANDANT=:ABAMANDANT AND FSKOLL=:FSKOLL " +
-                    " AND FSARTPRGR IN(" + AddInListParameters(commd, "FSARTPRGR", colors) + ") " +
+                    " AND FSARTPRGR IN(" + AddInListParameters(commd, "FSARTPRGR", inList) + ") " +
                     " ) A ON " +
                     " ABAMANDANT=EKPMANDANT AND ABAAUFKRS=EKPAUFKRS AND ABAAUFLFD=EKPAUFLFD AND ABAAUFPOS=EKPAUFPOS " +
                     "  JOIN LIEFDAT ON LSLIEFNR=EKPLIEFNR " +
@@ -491,7 +491,7 @@ namespace OBVEZO.DataBase.Tools
                     break;
                
                 case 902:
-                    colors = dwData["FSABEZ"].ToString().Trim();
+                    inList = dwData["FSABEZ"].ToString().Trim();
                     commd.CommandText =
                     "SELECT ABPART,ABPFARBE,ABAART,ABAFARBE,ABAGROE,ABAAUFKRS,ABAAUFLFD,ABAAUFPOS,SUM(ABARESMG) AS ABARESMG," +
                     "SUM(ABAQTYRESERVE) AS ABAQTYRESERVE," +

@@ -135,7 +135,7 @@ namespace OBVEZO.DataBase.Tools
             DataSet obDKInfo;
             DataSet dsSource = new DataSet();
             OracleCommand cmd = OracleDB.CreateCommand();
-            string version;
+            string factoryName;
             string spart;
 
             switch (option)
@@ -217,13 +217,13 @@ namespace OBVEZO.DataBase.Tools
                 case 8: //以Factory Style取得OrderText
                     // The FDART bind gets the value cut from FDFILLER, while the row's FDART is
                     // matched against ABPART.
-                    version = Left(dwData["FDFILLER"].ToString(),20); //FDFILLER是FCT Name
+                    factoryName = Left(dwData["FDFILLER"].ToString(),20); //FDFILLER是FCT Name
                     cmd.CommandText = " SELECT ABPAUFKRS,ABPAUFLFD,ABPAUFPOS,ABPART,ABPFARBE,ABPGROE,ABPSOLLMENGE7,FD.* FROM FDECK FD " +
                                       "  JOIN ABPOS P ON FDAUFKRS=ABPAUFKRS AND FDAUFLFD=ABPAUFLFD AND FDAUFPOS=ABPAUFPOS " +
                                       "   WHERE FDMANDANT=:FDMANDANT AND ABPART=:ABPART AND FDART=:FDART";
                     cmd.Parameters.Add("FDMANDANT", OracleType.NVarChar).Value = dwData["FDMANDANT"].ToString();
                     cmd.Parameters.Add("ABPART", OracleType.NVarChar).Value = dwData["FDART"].ToString();
-                    cmd.Parameters.Add("FDART", OracleType.NVarChar).Value = version;
+                    cmd.Parameters.Add("FDART", OracleType.NVarChar).Value = factoryName;
                     break;
                 case 9: //作為工廠實際產出明細
                     spart = dwData["FDART"].ToString().Trim();
@@ -366,7 +366,7 @@ namespace OBVEZO.DataBase.Tools
         {
             DataSet dsAll = new DataSet();
             DataSet dsSource = new DataSet();
-            DataTable dsRow = null;
+            DataTable dtSource = null;
             OracleCommand cmd = null;
             switch (option)
             {
@@ -389,8 +389,8 @@ namespace OBVEZO.DataBase.Tools
             // Renaming before Merge makes the table carry the name FSZSTECH into dsAll.
             if (dsSource.Tables.Count > 0)
             {
-                dsRow = dsSource.Tables[0];
-                dsRow.TableName = "FSZSTECH";
+                dtSource = dsSource.Tables[0];
+                dtSource.TableName = "FSZSTECH";
             }
             dsAll.Merge(dsSource);
             return (dsAll);

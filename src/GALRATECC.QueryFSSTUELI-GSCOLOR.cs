@@ -127,7 +127,7 @@ public partial class GALRATECC: WPFExcelReport.BaseFunction
             // The command is created before the switch. Options 1, 7 and 8 use this one, and the
             // other options replace it with a fresh one.
             cmd = OracleDB.CreateCommand();
-            string desText, artNr;
+            string artPrefix, artNr;
             switch (option)
             {
                 case 1:
@@ -158,13 +158,13 @@ public partial class GALRATECC: WPFExcelReport.BaseFunction
                     cmd = OracleDB.CreateCommand();
                     // The article prefix is trimmed before it is used in LIKE :FSART||'%'.
                     // Trailing blanks would otherwise have to appear in the stored article number.
-                    desText = dwData["FSART"].ToString().Trim();
+                    artPrefix = dwData["FSART"].ToString().Trim();
                     cmd.CommandText = @"SELECT FSMANDANT,FSART,FSVAR,FSABEZ FROM FSSTAMM " +
                         " WHERE FSMANDANT=:FSMANDANT" +
                         " AND FSART LIKE :FSART||'%' ORDER BY 1,2,3";
                     // The parameters are added in a different order from their use in the SQL.
                     // OracleClient binds them by name, so the order does not matter.
-                    cmd.Parameters.Add("FSART", OracleType.NVarChar).Value = desText;
+                    cmd.Parameters.Add("FSART", OracleType.NVarChar).Value = artPrefix;
                     cmd.Parameters.Add("FSMANDANT", OracleType.NVarChar).Value = dwData["FSMANDANT"].ToString();
                     break;
                 case 5:

@@ -427,7 +427,7 @@ namespace OBVEZO.DataBase.Tools
             // There is no try/catch here, so database errors reach the caller.
             DataSet dsJMD = new DataSet();
             DataSet dsII = new DataSet();
-            DataTable dtWAPROF;
+            DataTable dtWASTPASS;
 
 
             OracleCommand o1 = OracleDB.CreateCommand();
@@ -444,8 +444,8 @@ namespace OBVEZO.DataBase.Tools
 
             if (dsII.Tables.Count > 0)
             {
-                dtWAPROF = dsII.Tables[0];
-                dtWAPROF.TableName = "WASTPASS";
+                dtWASTPASS = dsII.Tables[0];
+                dtWASTPASS.TableName = "WASTPASS";
             }
 
             dsJMD.Merge(dsII);
@@ -456,7 +456,7 @@ namespace OBVEZO.DataBase.Tools
         {
             DataSet dsJMD = new DataSet();
             DataSet dsII = new DataSet();
-            DataTable dtWAPROF;
+            DataTable dtWASTKE;
 
             
             OracleCommand o1 = OracleDB.CreateCommand();
@@ -505,8 +505,8 @@ namespace OBVEZO.DataBase.Tools
 
             if (dsII.Tables.Count > 0)
             {
-                dtWAPROF = dsII.Tables[0];
-                dtWAPROF.TableName = "WASTKE";
+                dtWASTKE = dsII.Tables[0];
+                dtWASTKE.TableName = "WASTKE";
             }
 
             dsJMD.Merge(dsII);
@@ -517,7 +517,7 @@ namespace OBVEZO.DataBase.Tools
         {
             DataSet dsJMD = new DataSet();
             DataSet dsII = new DataSet();
-            DataTable dtWAPROF;
+            DataTable dtWASTGA;
 
             
             OracleCommand o1 = OracleDB.CreateCommand();
@@ -579,8 +579,8 @@ namespace OBVEZO.DataBase.Tools
 
             if (dsII.Tables.Count > 0)
             {
-                dtWAPROF = dsII.Tables[0];
-                dtWAPROF.TableName = "WASTGA";
+                dtWASTGA = dsII.Tables[0];
+                dtWASTGA.TableName = "WASTGA";
             }
 
             dsJMD.Merge(dsII);

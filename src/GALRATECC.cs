@@ -51,7 +51,7 @@ namespace OBVEZO.DataBase.Tools {
 
 
             string packtype = rwb["WBBPACKTYP"].ToString();
-            string getpacktype = "";
+            string sGetPackWeight = "";
 
             // A blank pack type skips the lookup and leaves the slice empty, so the pack weight is
             // 0.
@@ -63,16 +63,16 @@ namespace OBVEZO.DataBase.Tools {
                 packtype = "00" + (packtype + "                                     ").Substring(0, 21) + "V";
                 if (packup.ContainsKey(packtype))
                 {
-                    getpacktype = packup[packtype];
+                    sGetPackWeight = packup[packtype];
                 }
                 else
                 {
-                    getpacktype = base.GetSDDAT("0258", packtype).Substring(61, 8);
-                    packup.Add(packtype, getpacktype);
+                    sGetPackWeight = base.GetSDDAT("0258", packtype).Substring(61, 8);
+                    packup.Add(packtype, sGetPackWeight);
                 }
             }
-            if (getpacktype.Trim() == "") { packweight = 0; }
-            else { packweight = Convert.ToDouble(getpacktype) * 0.01; }
+            if (sGetPackWeight.Trim() == "") { packweight = 0; }
+            else { packweight = Convert.ToDouble(sGetPackWeight) * 0.01; }
 
             stkweight = Math.Round((0.001 * Convert.ToDouble(rwb["WBBIGEW"].ToString())), 1);
             // Only the net weight is rounded. With 12.3 net, 2.5 make-up and 0.75 packing the
