@@ -47,7 +47,6 @@ namespace OBVEZO.DataBase.Tools
         //系统数据
         public DataSet QueryICC_FOLDERS(DataRow dwData, int option = 1)
         {
-            DataSet ds = new DataSet();
             DataSet myDataSet = new DataSet();
             OracleCommand cmd = OracleDB.CreateCommand();
             // An option other than the listed cases leaves CommandText empty, and no parameters
@@ -80,8 +79,7 @@ namespace OBVEZO.DataBase.Tools
             {
                 myDataSet.Tables[0].TableName = "ICC_FOLDERS";
             }
-            ds = myDataSet;
-            return ds;
+            return myDataSet;
         }
 
         /// <summary>
@@ -90,7 +88,6 @@ namespace OBVEZO.DataBase.Tools
         /// </summary>
         public DataSet QueryICC_MENUDEF(DataRow dwData, int option = 1)
         {
-            DataSet ds = new DataSet();
             DataSet myDataSet = new DataSet();
             OracleCommand cmd = OracleDB.CreateCommand();
             switch (option)
@@ -125,8 +122,7 @@ namespace OBVEZO.DataBase.Tools
             {
                 myDataSet.Tables[0].TableName = "ICC_MENUDEF";
             }
-            ds = myDataSet;
-            return ds;
+            return myDataSet;
         }
         /// <summary>
         /// Reads ICC_FUNCTIONS, with the option choosing the filter: 1 by ROWNID, 2 by TYPE, 9999
@@ -134,7 +130,6 @@ namespace OBVEZO.DataBase.Tools
         /// </summary>
         public DataSet QueryICC_FUNCTIONS(DataRow dwData, int option = 1)
         {
-            DataSet ds = new DataSet();
             DataSet myDataSet = new DataSet();
             OracleCommand cmd = OracleDB.CreateCommand();
             switch (option)
@@ -161,8 +156,7 @@ namespace OBVEZO.DataBase.Tools
             {
                 myDataSet.Tables[0].TableName = "ICC_FUNCTIONS";
             }
-            ds = myDataSet;
-            return ds;
+            return myDataSet;
         }
 
         /// <summary>

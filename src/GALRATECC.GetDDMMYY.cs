@@ -8,8 +8,6 @@ namespace OBVEZO.DataBase.Tools
     {
         private string GetDDMMYY(string YYYYMMDD)
         {
-            string DDMMYY = "";
-
             // Length is checked after trimming, but the substrings below read the untrimmed
             // string.
             if (YYYYMMDD.Trim().Length < 8)
@@ -17,8 +15,7 @@ namespace OBVEZO.DataBase.Tools
                 return "        ";
             }
             // Gives day, month, then the year's last two digits.
-            DDMMYY = YYYYMMDD.Substring(6, 2) + "." + YYYYMMDD.Substring(4, 2) + "." + YYYYMMDD.Substring(2, 2);
-            return DDMMYY;
+            return YYYYMMDD.Substring(6, 2) + "." + YYYYMMDD.Substring(4, 2) + "." + YYYYMMDD.Substring(2, 2);
         }
     }
 }

@@ -58,7 +58,6 @@ namespace OBVEZO.DataBase.Tools
                    
                     this.CompressMainkey (tempDataSet.Tables[0]);
                 }
-                string d1= TableName;
                 ArrayList ss= new ArrayList();
                 ss.Add("ABFMANDANT");
                 ss.Add("ABFAUFKRS");
@@ -67,7 +66,7 @@ namespace OBVEZO.DataBase.Tools
                 ss.Add("ABFAFOLGE");
                 // The key list must name columns in the SELECT above. Any failure here or earlier
                 // is swallowed and the method returns null.
-                Result = DataToXml.Convert2XML(root, tempDataSet.Tables[0], d1, ss, true, SaveXML);
+                Result = DataToXml.Convert2XML(root, tempDataSet.Tables[0], TableName, ss, true, SaveXML);
               
                
            
@@ -113,7 +112,6 @@ namespace OBVEZO.DataBase.Tools
                     tb = tempDataSet.Tables[0].Copy();
                     this.CompressMainkey (tempDataSet.Tables[0]);
                 }
-                string d1= TableName;
                 ArrayList ss= new ArrayList();
                 ss.Add("BAMANDANT");
                 ss.Add("BAAUFKRS");
@@ -121,7 +119,7 @@ namespace OBVEZO.DataBase.Tools
                 ss.Add("BAAUFPOS");
                 // A failed read or a missing table ends in the empty catch, and the method returns
                 // null.
-                Result = DataToXml.Convert2XML(root, tempDataSet.Tables[0], d1, ss, true, SaveXML);
+                Result = DataToXml.Convert2XML(root, tempDataSet.Tables[0], TableName, ss, true, SaveXML);
               
                
            
@@ -166,7 +164,6 @@ namespace OBVEZO.DataBase.Tools
                     tb = tempDataSet.Tables[0].Copy();
                     this.CompressMainkey (tempDataSet.Tables[0]);
                 }
-                string d1= TableName;
                 ArrayList ss= new ArrayList();
                 ss.Add("GAMANDANT");
                 ss.Add("GAAUFKRS");
@@ -174,7 +171,7 @@ namespace OBVEZO.DataBase.Tools
                 ss.Add("GAAUFPOS");
                 ss.Add("GASA");
                 ss.Add("GAPOS");
-                Result = DataToXml.Convert2XML(root, tempDataSet.Tables[0], d1, ss, true, SaveXML);
+                Result = DataToXml.Convert2XML(root, tempDataSet.Tables[0], TableName, ss, true, SaveXML);
               
                
            
@@ -219,12 +216,11 @@ namespace OBVEZO.DataBase.Tools
                     tb = tempDataSet.Tables[0].Copy();
                     this.CompressMainkey (tempDataSet.Tables[0]);
                 }
-                string d1= TableName;
                 ArrayList ss= new ArrayList();
                 ss.Add("GSMANDANT");
                 ss.Add("GSART");
                 ss.Add("GSVAR");
-                Result = DataToXml.Convert2XML(root, tempDataSet.Tables[0], d1, ss, true, SaveXML);
+                Result = DataToXml.Convert2XML(root, tempDataSet.Tables[0], TableName, ss, true, SaveXML);
               
                
            
@@ -269,13 +265,12 @@ namespace OBVEZO.DataBase.Tools
                     tb = tempDataSet.Tables[0].Copy();
                     this.CompressMainkey (tempDataSet.Tables[0]);
                 }
-                string d1= TableName;
                 ArrayList ss= new ArrayList();
                 ss.Add("GSCMANDANT");
                 ss.Add("GSCART");
                 ss.Add("GSCVAR");
                 ss.Add("GSCFARBE");
-                Result = DataToXml.Convert2XML(root, tempDataSet.Tables[0], d1, ss, true, SaveXML);
+                Result = DataToXml.Convert2XML(root, tempDataSet.Tables[0], TableName, ss, true, SaveXML);
               
                
            
@@ -322,13 +317,12 @@ namespace OBVEZO.DataBase.Tools
                     tb = tempDataSet.Tables[0].Copy();
                     this.CompressMainkey (tempDataSet.Tables[0]);
                 }
-                string d1= TableName;
                 ArrayList ss= new ArrayList();
                 ss.Add("LSMANDANT");
                 ss.Add("LSLIEFNR");
                 // The root name is always "PhoneDB" and saving is always off, whatever root and
                 // SaveXML the caller passes.
-                Result = DataToXml.Convert2XML("PhoneDB", tempDataSet.Tables[0], d1, ss, true, false);
+                Result = DataToXml.Convert2XML("PhoneDB", tempDataSet.Tables[0], TableName, ss, true, false);
               
                
            
@@ -470,7 +464,6 @@ namespace OBVEZO.DataBase.Tools
             DataSet tempDataSet = new DataSet();
             DataTable Result = null;
             OracleCommand OraCmd = OracleDB.CreateCommand();
-            string strart;
           
             switch (option)
             {
@@ -491,8 +484,7 @@ namespace OBVEZO.DataBase.Tools
                     break;
                 case 4:
                 // ARTDES holds a comma-separated list of SECTION values, which may be quoted.
-                strart = dwData["ARTDES"].ToString().Trim();
-                ArrayList sections = SplitInList(strart);
+                ArrayList sections = SplitInList(dwData["ARTDES"].ToString().Trim());
                 string sectionParams = "";
                 // Builds one bind placeholder per list item, so no item text enters the SQL.
                 // Example: "'A1', B2" gives "IN (:SECTION0,:SECTION1)".

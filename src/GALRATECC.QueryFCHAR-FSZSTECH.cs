@@ -25,7 +25,6 @@ namespace OBVEZO.DataBase.Tools
             // Each Query method builds one parameterised command for the chosen option, runs it
             // through Connect2Proxy and names the first returned table after the queried table so
             // callers can find it by that name.
-            DataSet obDKInfo;
             DataSet dsSource = new DataSet();
             OracleCommand cmd = OracleDB.CreateCommand();
             switch (option)
@@ -54,8 +53,7 @@ namespace OBVEZO.DataBase.Tools
             dsSource = Connect2Proxy(cmd);
             if (dsSource.Tables.Count > 0)
                 dsSource.Tables[0].TableName = "FCHAR";
-            obDKInfo = dsSource;
-            return obDKInfo;
+            return dsSource;
         }
         /// <summary>
         /// QUERY FGBST DATA
@@ -65,7 +63,6 @@ namespace OBVEZO.DataBase.Tools
         /// <returns></returns>
         public DataSet QueryFGBST(DataRow dwData, int option = 1)
         {
-            DataSet obDKInfo;
             DataSet dsSource = new DataSet();
             OracleCommand cmd = OracleDB.CreateCommand();
             switch (option)
@@ -89,8 +86,7 @@ namespace OBVEZO.DataBase.Tools
             dsSource = Connect2Proxy(cmd);
             if (dsSource.Tables.Count > 0)
                 dsSource.Tables[0].TableName = "FGBST";
-            obDKInfo = dsSource;
-            return obDKInfo;
+            return dsSource;
         }
         /// <summary>
         /// QUERY FBEW DATA
@@ -100,7 +96,6 @@ namespace OBVEZO.DataBase.Tools
         /// <returns></returns>
         public DataSet QueryFBEW(DataRow dwData, int option = 1)
         {
-            DataSet obDKInfo;
             DataSet dsSource = new DataSet();
             OracleCommand cmd = OracleDB.CreateCommand();
             switch (option)
@@ -127,12 +122,10 @@ namespace OBVEZO.DataBase.Tools
             dsSource = Connect2Proxy(cmd);
             if (dsSource.Tables.Count > 0)
                 dsSource.Tables[0].TableName = "FBEW";
-            obDKInfo = dsSource;
-            return obDKInfo;
+            return dsSource;
         }
         public DataSet QueryFDECK(DataRow dwData, int option = 1)
         {
-            DataSet obDKInfo;
             DataSet dsSource = new DataSet();
             OracleCommand cmd = OracleDB.CreateCommand();
             string factoryName;
@@ -331,8 +324,7 @@ namespace OBVEZO.DataBase.Tools
 
             if (dsSource.Tables.Count > 0)
                 dsSource.Tables[0].TableName = "FDECK";
-            obDKInfo = dsSource;
-            return obDKInfo;
+            return dsSource;
         }
         
         /// <summary>

@@ -234,7 +234,6 @@ namespace OBVEZO.DataBase.Tools
         public System.Data.DataSet QueryMSSTAMM(System.Data.DataRow dwData, int option = 1)
         {
 
-            System.Data.DataSet result;
 
             System.Data.DataSet dsTemp = new System.Data.DataSet();
 
@@ -271,14 +270,12 @@ namespace OBVEZO.DataBase.Tools
                 dsTemp.Tables[0].TableName = "MSSTAMM";
             }
             // The DataSet from Connect2Proxy is returned as is rather than merged into a new one.
-            result = dsTemp;
-            return result;
+            return dsTemp;
         }
 
         public System.Data.DataSet QueryMSEINK(System.Data.DataRow dwData, int option = 1)
         {
 
-            System.Data.DataSet result;
 
             System.Data.DataSet dsTemp = new System.Data.DataSet();
 
@@ -304,13 +301,11 @@ namespace OBVEZO.DataBase.Tools
             {
                 dsTemp.Tables[0].TableName = "MSEINK";
             }
-            result = dsTemp;
-            return result;
+            return dsTemp;
         }
         public System.Data.DataSet QueryMSEINKL(System.Data.DataRow dwData, int option = 1)
         {
 
-            System.Data.DataSet result;
 
             System.Data.DataSet dsTemp = new System.Data.DataSet();
 
@@ -336,8 +331,7 @@ namespace OBVEZO.DataBase.Tools
             {
                 dsTemp.Tables[0].TableName = "MSEINKL";
             }
-            result = dsTemp;
-            return result;
+            return dsTemp;
         }
         /// <summary>
         /// 查询批次库存情况
@@ -348,7 +342,6 @@ namespace OBVEZO.DataBase.Tools
         public System.Data.DataSet QueryMBST(System.Data.DataRow dwData, int option = 1)
         {
 
-            System.Data.DataSet result;
 
             System.Data.DataSet dsTemp = new System.Data.DataSet();
 
@@ -374,8 +367,7 @@ namespace OBVEZO.DataBase.Tools
             {
                 dsTemp.Tables[0].TableName = "MBST";
             }
-            result = dsTemp;
-            return result;
+            return dsTemp;
         }
         /// <summary>
         /// 查询批次库存情况
@@ -386,7 +378,6 @@ namespace OBVEZO.DataBase.Tools
         public System.Data.DataSet QueryICC_MBST(System.Data.DataRow dwData, int option = 1)
         {
 
-            System.Data.DataSet result;
 
             System.Data.DataSet dsTemp = new System.Data.DataSet();
 
@@ -416,14 +407,12 @@ namespace OBVEZO.DataBase.Tools
                 // aliased names.
                 dsTemp.Tables[0].TableName = "ICC_STOCK";
             }
-            result = dsTemp;
-            return result;
+            return dsTemp;
         }
 
         public System.Data.DataSet QueryMDECK(System.Data.DataRow dwData, int option = 1)
         {
 
-            System.Data.DataSet result;
 
             System.Data.DataSet dsTemp = new System.Data.DataSet();
 
@@ -510,8 +499,7 @@ namespace OBVEZO.DataBase.Tools
                 // Every case, including the aggregated case 9, names the table MDECK.
                 dsTemp.Tables[0].TableName = "MDECK";
             }
-            result = dsTemp;
-            return result;
+            return dsTemp;
         }
 
         public System.Data.DataSet QueryQPPROF(System.Data.DataRow dwData, int option = 1)

@@ -477,7 +477,6 @@ namespace OBVEZO.DataBase.Tools
         /// </summary>
         public DataSet QueryZABED(DataRow dwData, int option = 1)
         {
-            DataSet dstaReceive;
   
             DataSet dstaSend = new DataSet();
 
@@ -495,8 +494,7 @@ namespace OBVEZO.DataBase.Tools
             if (dstaSend.Tables.Count > 0) dstaSend.Tables[0].TableName = "ZABED";
             // The proxy's own DataSet is returned without a merge, and exceptions are not caught
             // here.
-            dstaReceive = dstaSend;
-            return dstaReceive;
+            return dstaSend;
         }
 
 
@@ -505,7 +503,6 @@ namespace OBVEZO.DataBase.Tools
         /// </summary>
         public DataSet QueryZUTEI(DataRow dwData,int option=1)
         {
-            DataSet dstaReceive;
             DataSet dstaSend = new DataSet();
 
             OracleCommand SqlComm = OracleDB.CreateCommand();
@@ -550,8 +547,7 @@ namespace OBVEZO.DataBase.Tools
             if (dstaSend.Tables.Count > 0) dstaSend.Tables[0].TableName = "ZUTEI";
             // As in QueryZABED, the proxy's DataSet is returned as is, and exceptions reach the
             // caller.
-            dstaReceive = dstaSend;
-            return dstaReceive;
+            return dstaSend;
         }
     }
 }

@@ -86,8 +86,7 @@ namespace OBVEZO.DataBase.Tools {
         public void DeleteABARTE(string client, string krs, string lfd, string pos, int option = 1)
         {
             OracleCommand Cmd4 = OracleDB.CreateCommand();
-            int iType = option;
-            if (iType == 1)
+            if (option == 1)
             {
                 // Option 1 is the only case that sets a statement here. It deletes the rows of one
                 // position.
@@ -106,8 +105,7 @@ namespace OBVEZO.DataBase.Tools {
         public void DeleteABFOLGE(string client, string krs, string lfd, string pos, int option = 1)
         {
             OracleCommand Cmd5 = OracleDB.CreateCommand();
-            int iType = option;
-            switch (iType)
+            switch (option)
             {
                 case 1:
                     Cmd5.CommandText = "DELETE FROM ABFOLGE WHERE    ABFMANDANT=:ABFMANDANT AND ABFAUFKRS=:ABFAUFKRS AND ABFAUFLFD=:ABFAUFLFD AND ABFAUFPOS=:ABFAUFPOS";
@@ -134,8 +132,7 @@ namespace OBVEZO.DataBase.Tools {
         public void DeleteABPOS(string client, string krs, string lfd, string pos, int option = 1)
         {
             OracleCommand Cmd9 = OracleDB.CreateCommand();
-            int iType = option;
-            switch (iType)
+            switch (option)
             {
                 case 1:
                     Cmd9.CommandText = "DELETE FROM ABPOS WHERE    ABPMANDANT=:ABPMANDANT AND ABPAUFKRS=:ABPAUFKRS AND ABPAUFLFD=:ABPAUFLFD AND ABPAUFPOS=:ABPAUFPOS";
@@ -162,8 +159,7 @@ namespace OBVEZO.DataBase.Tools {
         public void DeleteABPR(string client, string krs, string lfd, string pos, int option = 1)
         {
             OracleCommand Cmd7 = OracleDB.CreateCommand();
-            int iType = option;
-            switch (iType)
+            switch (option)
             {
                 case 1:
                     Cmd7.CommandText = "DELETE FROM ABPR WHERE    ARMANDANT=:ARMANDANT AND ARAUFKRS=:ARAUFKRS AND ARAUFLFD=:ARAUFLFD AND ARAUFPOS=:ARAUFPOS";
@@ -205,8 +201,7 @@ namespace OBVEZO.DataBase.Tools {
         public void DeleteABAUFM(string client, string krs, string lfd, string pos, int option = 1)
         {
             OracleCommand Cmd6 = OracleDB.CreateCommand();
-            int iType = option;
-            switch (iType)
+            switch (option)
             {
                 case 1:
                     Cmd6.CommandText = "DELETE FROM ABAUFM WHERE    ABAMANDANT=:ABAMANDANT AND ABAAUFKRS=:ABAAUFKRS AND ABAAUFLFD=:ABAAUFLFD AND ABAAUFPOS=:ABAAUFPOS";
@@ -230,8 +225,7 @@ namespace OBVEZO.DataBase.Tools {
         public void DeleteABAUFM(System.Data.DataRow dwData, int option = 1)
         {
             OracleCommand Cmd6 = OracleDB.CreateCommand();
-            int iType = option;
-            if (iType == 1)
+            if (option == 1)
             {
                 Cmd6.CommandText = "DELETE FROM ABAUFM WHERE    ABAMANDANT=:ABAMANDANT AND ABAAUFKRS=:ABAAUFKRS AND ABAAUFLFD=:ABAAUFLFD AND ABAAUFPOS=:ABAAUFPOS AND ABAAPOS=:ABAAPOS";
                 Cmd6.Parameters.Add("ABAMANDANT", OracleType.NVarChar).Value = dwData["ABAMANDANT"];
@@ -247,9 +241,8 @@ namespace OBVEZO.DataBase.Tools {
         {
             OracleCommand Cmd11 = OracleDB.CreateCommand();
 
-            int iType = option;
 
-            switch (iType)
+            switch (option)
             {
                 case 1:
                     // Option 1 deletes by ABID alone. Option 2 deletes by KRS, LFD and ART. Option
@@ -276,9 +269,8 @@ namespace OBVEZO.DataBase.Tools {
         public void DeleteICC_ABAUFM(string client, string krs, string lfd, string pos, System.Data.DataRow dwData = null, int option = 1)
         {
             OracleCommand Cmd10 = OracleDB.CreateCommand();
-            int iType = option;
 
-            switch (iType)
+            switch (option)
             {
                 case 1:
                     // These rows are keyed by the ABAVK columns, not by the ABAAUF columns that
@@ -336,8 +328,7 @@ namespace OBVEZO.DataBase.Tools {
         {
             OracleCommand Cmd19 = OracleDB.CreateCommand();
 
-            int iType = option;
-            switch (iType)
+            switch (option)
             {
                 case 1:
                     // Oracle accepts DELETE without FROM, and this form removes the same rows as
@@ -369,8 +360,7 @@ namespace OBVEZO.DataBase.Tools {
         {
             OracleCommand Cmd21 = OracleDB.CreateCommand();
 
-            int iType = option;
-            switch (iType)
+            switch (option)
             {
                 case 1:
                     Cmd21.CommandText = " DELETE BAAUF   WHERE BAMANDANT=:BAMANDANT AND BAAUFKRS=:BAAUFKRS AND BAAUFLFD=:BAAUFLFD AND BAAUFPOS=:BAAUFPOS";
@@ -523,8 +513,7 @@ namespace OBVEZO.DataBase.Tools {
         public void DeleteFDECK(string client, string krs, string lfd, string pos,string step="",string setpos="", int option = 1)
         {
             OracleCommand Cmd3 = OracleDB.CreateCommand();
-            int iType = option;
-            switch (iType)
+            switch (option)
             {
                 case 1:
                     Cmd3.CommandText = " DELETE FDECK  WHERE FDMANDANT=:FDMANDANT   AND FDAUFKRS=:FDAUFKRS  AND FDAUFLFD=:FDAUFLFD AND FDAUFPOS=:FDAUFPOS";
@@ -559,8 +548,7 @@ namespace OBVEZO.DataBase.Tools {
         public void DeleteFDECK(System.Data.DataRow dwData, int option = 1)
         {
             OracleCommand Cmd3 = OracleDB.CreateCommand();
-            int iType = option;
-            switch (iType)
+            switch (option)
             {
                 case 1:
                     // Option 1 passes the raw column values, so a DBNull in the row goes through
