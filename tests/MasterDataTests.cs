@@ -102,7 +102,7 @@ namespace Tests
                 db.Lib.SaveMDECK(md);
                 md["MDMENGE"] = "20";
                 db.Lib.SaveMDECK(md);
-                // Option 1 reads the type B rows of one position (it filtered on WDTYP, a WDECK column).
+                // Option 1 reads the type B rows of one position.
                 DataTable found = db.Lib.QueryMDECK(md, 1).Tables["MDECK"];
                 Assert.Equal("20", One(found)["MDMENGE"]);
                 md["MDRPOS"] = "02";
@@ -131,7 +131,7 @@ namespace Tests
                 // EKPART is fixed-width: the material padded to 40 characters.
                 db.Sql("INSERT INTO EKPOS (EKPMANDANT,EKPAUFKRS,EKPAUFLFD,EKPSA,EKPARTGR,EKPART,EKPVAR) VALUES ('00','EK','000001','PO',8,'BTN' || printf('%37s',''),'01')");
                 One(db.Lib.QueryMSSTAMM(db.Row("MSSTAMM", "MSMANDANT", "00", "MSMAT", "BTN", "MSVAR", "01"), 1).Tables["MSSTAMM"]);
-                // Option 2 joins on MSMANDANT (it named GSCMANDANT, a GSCOLOR column): only the client's material comes back.
+                // Option 2 joins on MSMANDANT: only the client's material comes back.
                 DataTable bought = db.Lib.QueryMSSTAMM(db.Row("EKPOS", "EKPMANDANT", "00", "EKPAUFKRS", "EK", "EKPAUFLFD", "000001"), 2).Tables["MSSTAMM"];
                 Assert.Equal(" Button ", One(bought)["MSBEZ"]);
                 One(db.Lib.QueryMSEINK(db.Row("MSEINK", "MEMANDANT", "00", "MEMAT", "BTN", "MEVAR", "01"), 2).Tables["MSEINK"]);
