@@ -482,10 +482,12 @@ namespace OBVEZO.DataBase.Tools
             if (tDataDbGW.Tables.Count > 0)
             {
                 dtData1 = tDataDbGW.Tables[0];
-                if (dtData1.Rows.Count > 0)
+                // The query reads every position of the colour; the record is the one at WAKPOS.
+                DataRow[] found = dtData1.Select("ISNULL(WAKPOS,'')='" + dwData["WAKPOS"] + "'");
+                if (found.Length > 0)
                 {
                     bHaveData = true;
-                    dwDb = dtData1.Rows[0];
+                    dwDb = found[0];
                 }
                 else
                 {

@@ -47,7 +47,7 @@ namespace Tests
         [InlineData("WAFARBEN", "WAFBEZ", "WAFMANDANT WAFART WAFVAR WAFZUART WAFZUSATZ")]
         [InlineData("WAPROF", "WAPBEM", "WAPMANDANT WAPWAKZ WAPART WAPVAR WAPANFART")]
         [InlineData("WASTPASS", "WSPPASS", "WSPMANDANT WSPART WSPVAR WSPPOS")]
-        [InlineData("WASTKE", "WAKRBEM", "WAKMANDANT WAKART WAKVAR WAKWCOL")]
+        [InlineData("WASTKE", "WAKRBEM", "WAKMANDANT WAKART WAKVAR WAKWCOL WAKPOS")]
         [InlineData("WASTGA", "WAGBEM", "WAGMANDANT WAGART WAGVAR WAGWCOL WAGPSA WAGPOS WAGFOLGEPOS")]
         [InlineData("WTSCHUSS", "WTSBEZ", "WTSMANDANT WTSSFLGNR")]
         [InlineData("WTEINZ", "WTEBEZ", "WTEMANDANT WTEEINZNR")]
@@ -110,6 +110,12 @@ namespace Tests
                 ga["WAGPSA"] = "2";
                 db.Lib.SaveWASTGA(ga, null);
                 Assert.Equal(2, Count(db, "WASTGA"));
+                DataRow warp = db.Row("WASTKE", "WAKMANDANT", "00", "WAKART", "A1", "WAKVAR", "V", "WAKWCOL", "RED", "WAKPOS", "01", "WAKKART", "K1");
+                db.Lib.SaveWASTKE(warp, null);
+                warp["WAKPOS"] = "02"; warp["WAKKART"] = "K2";
+                db.Lib.SaveWASTKE(warp, null);
+                Assert.Equal(2, Count(db, "WASTKE"));
+                Assert.Equal("K1", db.Sql("SELECT WAKKART FROM WASTKE WHERE WAKPOS='01'").Rows[0][0]);
                 db.Lib.DeleteWASTPASS("00", "A1", "V");
                 Assert.Equal(0, Count(db, "WASTPASS"));
                 // One order position carries a K and a V demand row; ICC_XDECK a row per MTYPE.
