@@ -596,10 +596,12 @@ namespace OBVEZO.DataBase.Tools
             if (ds.Tables.Count > 0)
             {
                 tbSource = ds.Tables[0];
-                if (tbSource.Rows.Count > 0)
+                // The query reads every running number; the record is the one at BSGLFD.
+                DataRow[] found = tbSource.Select("ISNULL(BSGLFD,'')='" + dwData["BSGLFD"] + "'");
+                if (found.Length > 0)
                 {
                     bCanUpdate = true;
-                    myRow = tbSource.Rows[0];
+                    myRow = found[0];
                 }
                 else
                 {

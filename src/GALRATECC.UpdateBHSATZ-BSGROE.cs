@@ -229,18 +229,16 @@ namespace OBVEZO.DataBase.Tools
         }        
         
         /// <summary>
-        /// Updates BSGROE rows matched on client, article and machine type. BSGLFD is written but
-        /// is not part of the filter. When several rows share those three values, they all receive
-        /// this row's BSGLFD and every other column, so a single row cannot be picked out by BSGLFD
-        /// here. As in UpdateBHSATZ, dwData must contain every column read below, or the indexer
+        /// Updates the BSGROE row matched on client, article, machine type and running number
+        /// BSGLFD. As in UpdateBHSATZ, dwData must contain every column read below, or the indexer
         /// throws before anything is sent.
         /// </summary>
         public void UpdateBSGROE(DataRow dwData, string ITXDBVERSION = "50.24")
         {
             
             Data.OracleClient.OracleCommand oraRowUpdateCommand = OracleDB.CreateCommand();
-            // BSGMANDANT, BSGART and BSGMTYP are set to the values they are matched on, so these
-            // three keys stay unchanged. Each placeholder in this text needs a parameter of the
+            // BSGMANDANT, BSGART, BSGMTYP and BSGLFD are set to the values they are matched on, so
+            // these four keys stay unchanged. Each placeholder in this text needs a parameter of the
             // same name below.
             oraRowUpdateCommand.CommandText = "UPDATE BSGROE " +
                           "SET " +
@@ -260,15 +258,13 @@ namespace OBVEZO.DataBase.Tools
 						  "BSGANZTB=:BSGANZTB" + "," + 
 						  "BSGLLEIST=:BSGLLEIST" + "," + 
 						  "BSGRLEIST=:BSGRLEIST" + "," + 
-						  "BSGFILLER=:BSGFILLER" + "  WHERE    BSGMANDANT=:BSGMANDANT AND BSGART=:BSGART AND BSGMTYP=:BSGMTYP ";						  
+						  "BSGFILLER=:BSGFILLER" + "  WHERE    BSGMANDANT=:BSGMANDANT AND BSGART=:BSGART AND BSGMTYP=:BSGMTYP AND BSGLFD=:BSGLFD ";						  
 			// Binding works as in UpdateBHSATZ. Every value is NVarChar text from ToString,
-			// parameters bind by name, and the three key parameters fill both their SET and their
+			// parameters bind by name, and the four key parameters fill both their SET and their
 			// WHERE placeholders.
 			oraRowUpdateCommand.Parameters.Add ("BSGMANDANT", Data.OracleClient.OracleType.NVarChar).Value =dwData["BSGMANDANT"].ToString();
 			oraRowUpdateCommand.Parameters.Add ("BSGART", Data.OracleClient.OracleType.NVarChar).Value =dwData["BSGART"].ToString();
 			oraRowUpdateCommand.Parameters.Add ("BSGMTYP", Data.OracleClient.OracleType.NVarChar).Value = dwData["BSGMTYP"].ToString();
-			// BSGLFD appears only in SET. A new value in dwData overwrites it on every row that
-			// matches the three keys.
 			oraRowUpdateCommand.Parameters.Add ("BSGLFD", Data.OracleClient.OracleType.NVarChar).Value =dwData["BSGLFD"].ToString();
 			oraRowUpdateCommand.Parameters.Add ("BSGAENDZL", Data.OracleClient.OracleType.NVarChar).Value =dwData["BSGAENDZL"].ToString();
 			oraRowUpdateCommand.Parameters.Add ("BSGAENDBEN", Data.OracleClient.OracleType.NVarChar).Value = dwData["BSGAENDBEN"].ToString();

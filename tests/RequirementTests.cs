@@ -16,7 +16,7 @@ namespace Tests
                 {
                     (db.Row("BSSATZ", "BSMANDANT", "00", "BSKART", "K1"), "BSBEZ", r => lib.SaveBSSATZ(r, null), r => lib.QueryBSSATZ(r, 1), () => lib.DeleteBSSATZ("00", "K1")),
                     (db.Row("BHSATZ", "BHMANDANT", "00", "BHKART", "K1", "BHKVAR", "V1"), "BHBEM", r => lib.SaveBHSATZ(r, null), r => lib.QueryBHSATZ(r, 1), () => lib.DeleteBHSATZ("00", "K1", "V1")),
-                    (db.Row("BSGROE", "BSGMANDANT", "00", "BSGART", "K1", "BSGMTYP", "M1"), "BSGLFD", r => lib.SaveBSGROE(r, null), r => lib.QueryBSGROE(r, 1), () => lib.DeleteBSGROE("00", "K1")),
+                    (db.Row("BSGROE", "BSGMANDANT", "00", "BSGART", "K1", "BSGMTYP", "M1", "BSGLFD", "1"), "BSGKETTART", r => lib.SaveBSGROE(r, null), r => lib.QueryBSGROE(r, 1), () => lib.DeleteBSGROE("00", "K1")),
                     (db.Row("BSFARB", "BSFMANDANT", "00", "BSFKART", "K1", "BSFKVAR", "V1", "BSFKFARBE", "F1"), "BSFBEZ", r => lib.SaveBSFARB(r, null), r => lib.QueryBSFARB(r), () => lib.DeleteBSFARB("00", "K1", "V1", "F1")),
                     (db.Row("BABST", "BMMANDANT", "00", "BMBAUMKRS", "BK", "BMBAUMLFD", "000007", "BMAUFKRS", "KA", "BMAUFLFD", "000001", "BMAUFPOS", "001"), "BMKART",
                         r => lib.SaveBABST(r, null), r => lib.QueryBABST(r, 2), () => lib.DeleteBABST("00", "KA", "000001", "001")),
@@ -33,6 +33,12 @@ namespace Tests
                     c.delete();
                     Assert.Equal(0, c.query(c.row).Tables[0].Rows.Count);
                 }
+                // A second running number of the machine type is a row of its own.
+                DataRow size = db.Row("BSGROE", "BSGMANDANT", "00", "BSGART", "K1", "BSGMTYP", "M1", "BSGLFD", "1", "BSGMAXLG", "100");
+                lib.SaveBSGROE(size, null);
+                size["BSGLFD"] = "2"; size["BSGMAXLG"] = "200";
+                lib.SaveBSGROE(size, null);
+                Assert.Equal("100", lib.QueryBSGROE(size, 1).Tables["BSGROE"].Select("BSGLFD='1'")[0]["BSGMAXLG"]);
             }
         }
 
