@@ -152,8 +152,8 @@ namespace OBVEZO.DataBase.Tools
                     // RATIO = FSSVERBR*FSSVBFKT*1e-6*(1+FSSVERL*1e-4)*1e-3. For example, 1500,
                     // 1000 and 500 give 1.5*1.05*0.001 = 0.001575. A colour of ten blanks on the
                     // reservation matches every bill-of-material colour. MAX keeps each column to
-                    // one value per group.
-                    cmd.CommandText = @"UPDATE ICC_ABAUFM M SET (FSSZUSCHN,UM,RATIO)=(SELECT DISTINCT MAX(FSSZUSCHN), MAX(FSSVBME) AS UM,MAX(FSSVERBR*FSSVBFKT * 0.000001 * (1 + FSSVERL * 0.0001)*0.001) FROM FSSTUELI B  WHERE B.FSSART=M.ABPART  AND (B.FSSFARBE=M.ABPFARBE OR M.ABPFARBE='          ') AND B.FSSMART=M.ABAART AND (B.FSSMFARBE = M.ABAFARBE OR M.ABAFARBE = '          ')  GROUP BY FSSART,FSSMART,ABAFARBE,FSSFARBE)  WHERE EXISTS (SELECT 1 FROM FSSTUELI B WHERE B.FSSART=M.ABPART AND (B.FSSFARBE=M.ABPFARBE OR M.ABPFARBE='          ') AND B.FSSMART=M.ABAART AND (B.FSSMFARBE = M.ABAFARBE OR M.ABAFARBE = '          ') )";
+                    // one value per reservation.
+                    cmd.CommandText = @"UPDATE ICC_ABAUFM M SET (FSSZUSCHN,UM,RATIO)=(SELECT DISTINCT MAX(FSSZUSCHN), MAX(FSSVBME) AS UM,MAX(FSSVERBR*FSSVBFKT * 0.000001 * (1 + FSSVERL * 0.0001)*0.001) FROM FSSTUELI B  WHERE B.FSSART=M.ABPART  AND (B.FSSFARBE=M.ABPFARBE OR M.ABPFARBE='          ') AND B.FSSMART=M.ABAART AND (B.FSSMFARBE = M.ABAFARBE OR M.ABAFARBE = '          ')  GROUP BY FSSART,FSSMART,ABAFARBE,ABPFARBE)  WHERE EXISTS (SELECT 1 FROM FSSTUELI B WHERE B.FSSART=M.ABPART AND (B.FSSFARBE=M.ABPFARBE OR M.ABPFARBE='          ') AND B.FSSMART=M.ABAART AND (B.FSSMFARBE = M.ABAFARBE OR M.ABAFARBE = '          ') )";
                     break;
                 case 22:
                     // In Oracle a NULL joined with '0' yields '0'. Because of this, an index that

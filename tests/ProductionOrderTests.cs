@@ -204,6 +204,12 @@ namespace Tests
                 lib.UpdateICC_ABAUFM(any, 21);
                 Assert.Equal(0.001575, (double)read("RATIO"), 12);
                 Assert.Equal("M", read("UM"));
+                // A blank product colour takes the largest ratio over the bill's colours.
+                db.Sql("UPDATE ICC_ABAUFM SET ABPFARBE='          '");
+                db.Sql("INSERT INTO FSSTUELI (FSSART,FSSFARBE,FSSMART,FSSMFARBE,FSSVERBR,FSSVBFKT,FSSVERL,FSSVBME) VALUES ('SHIRT','BLUE','FAB','BLUE',1000,1000,500,'M')");
+                lib.UpdateICC_ABAUFM(any, 21);
+                Assert.Equal(0.001575, (double)read("RATIO"), 12);
+                db.Sql("UPDATE ICC_ABAUFM SET ABPFARBE='RED'");
                 // The position is size M: option 51 (S) leaves it, option 52 takes M = 15 of
                 // ICC_ABPOS_MCO, not S = 8.
                 lib.UpdateICC_ABAUFM(any, 51);
