@@ -253,7 +253,7 @@ namespace OBVEZO.DataBase.Tools
                     // MSMAT is padded with trailing spaces and cut to 40 characters so it compares
                     // equal to the fixed-width EKPART text. For example, 'AB' becomes 'AB'
                     // followed by 38 spaces. Oracle treats start position 0 as 1.
-                    oraCmd.CommandText = @" SELECT DISTINCT GS.* FROM EKPOS GA RIGHT JOIN MSSTAMM GS ON EKPMANDANT=MSMANDANT   AND cast_to_varchar2(EKPART)=SUBSTR(MSMAT||'                                         ',0,40) AND utl_raw.cast_to_varchar2(EKPVAR)=MSVAR    WHERE  EKPSA='PO' AND EKPARTGR=8 AND EKPMANDANT=:EKPMANDANT AND  EKPAUFKRS=:EKPAUFKRS AND EKPAUFLFD=:EKPAUFLFD ";
+                    oraCmd.CommandText = @" SELECT DISTINCT GS.* FROM EKPOS GA RIGHT JOIN MSSTAMM GS ON EKPMANDANT=MSMANDANT   AND utl_raw.cast_to_varchar2(EKPART)=SUBSTR(MSMAT||'                                         ',0,40) AND utl_raw.cast_to_varchar2(EKPVAR)=MSVAR    WHERE  EKPSA='PO' AND EKPARTGR=8 AND EKPMANDANT=:EKPMANDANT AND  EKPAUFKRS=:EKPAUFKRS AND EKPAUFLFD=:EKPAUFLFD ";
 
                     oraCmd.Parameters.Add("EKPMANDANT", OracleType.NVarChar).Value = dwData["EKPMANDANT"].ToString();
                     oraCmd.Parameters.Add("EKPAUFKRS", OracleType.NVarChar).Value = dwData["EKPAUFKRS"].ToString();

@@ -98,13 +98,13 @@ namespace System.Data.OracleClient
             public override object Invoke(object[] args) { return IsNull(args[0]) ? null : Text(args[0]).Trim(' '); }
         }
 
-        [SqliteFunction(Name = "CAST_TO_RAW", Arguments = 1, FuncType = FunctionType.Scalar)]
+        [SqliteFunction(Name = "UTL_RAW_CAST_TO_RAW", Arguments = 1, FuncType = FunctionType.Scalar)]
         private sealed class CastToRaw : SqliteFunction
         {
             public override object Invoke(object[] args) { return IsNull(args[0]) ? null : Encoding.UTF8.GetBytes(Text(args[0])); }
         }
 
-        [SqliteFunction(Name = "CAST_TO_VARCHAR2", Arguments = 1, FuncType = FunctionType.Scalar)]
+        [SqliteFunction(Name = "UTL_RAW_CAST_TO_VARCHAR2", Arguments = 1, FuncType = FunctionType.Scalar)]
         private sealed class CastToVarchar2 : SqliteFunction
         {
             public override object Invoke(object[] args) { return IsNull(args[0]) ? null : Text(args[0]); }
@@ -181,7 +181,9 @@ namespace System.Data.OracleClient
 
         internal static string Adapt(string sql)
         {
-            sql = Regex.Replace(sql, @"\b(utl_raw|OBVEZO)\.", "", RegexOptions.IgnoreCase);
+            // Oracle knows the raw casts only by their package, so a bare cast_to_varchar2 fails here too.
+            sql = Regex.Replace(sql, @"\butl_raw\.", "UTL_RAW_", RegexOptions.IgnoreCase);
+            sql = Regex.Replace(sql, @"\bOBVEZO\.", "", RegexOptions.IgnoreCase);
             sql = Regex.Replace(sql, @"\bSTRAGG\s*\(", "GROUP_CONCAT(", RegexOptions.IgnoreCase);
             // Oracle's TRIM gives NULL for an all-blank text, so TRIM(x) IS NULL also finds blanks.
             sql = Regex.Replace(sql, @"\bTRIM\(([^()]*)\)(\s*IS\s+(NOT\s+)?NULL)", "NULLIF(TRIM($1),'')$2", RegexOptions.IgnoreCase);
