@@ -138,19 +138,22 @@ namespace Tests
                 DataRow mb = db.Row("MBST", "MBMANDANT", "00", "MBMAT", "BTN", "MBVAR", "01");
                 DataRow stock = One(db.Lib.QueryICC_MBST(mb, 2).Tables["ICC_STOCK"]);
                 Assert.Equal(12.5, stock["QTY"]);
-                db.Sql("DELETE FROM MSSTAMM WHERE MSMANDANT='01'");
+                // Client 01 has the same material, supplier and order number.
+                db.Sql("INSERT INTO MSEINK (MEMANDANT,MEMAT,MEVAR,MELIEFNR) VALUES ('01','BTN','01','S1')");
+                db.Sql("INSERT INTO LIEFDAT (LSMANDANT,LSLIEFNR,LSLIEFNA,LSNAME1) VALUES ('01','S1','ZZZ','Other')");
 
                 db.Sql("INSERT INTO MDECK (MDMANDANT,MDSA,MDAUFKRS,MDAUFLFD,MDAUFPOS,MDTYP,MDRPOS,MDMAT,MDVAR,MDMEH,MDZUGET,MDRESERV) VALUES " +
                     "('00','K','FA','000123','001','B','01','BTN','01','PC',0,0), ('00','K','FA','000123','001','B','02','BTN','01','PC',5,0)");
-                db.Sql("INSERT INTO ICC_ABAUFM (ABAVKAUFKRS,ABAVKAUFLFD,ABAVKAUFPOS,ABAVKUPOS,ABAAUFTYP,ABAART,ABAVAR,ABACOLORREF,ABARESMG) VALUES " +
-                    "('FA','000123','001','01','N','BTN','01','C1',3), ('FA','000123','001','01','N','BTN','01','C1',4.5), " +
-                    "('FA','000123','001','01','X','BTN','01','C1',100), ('FA','000123','001','02','N','BTN','01','C1',50)");
+                db.Sql("INSERT INTO ICC_ABAUFM (ABAMANDANT,ABAVKAUFKRS,ABAVKAUFLFD,ABAVKAUFPOS,ABAVKUPOS,ABAAUFTYP,ABAART,ABAVAR,ABACOLORREF,ABARESMG) VALUES " +
+                    "('00','FA','000123','001','01','N','BTN','01','C1',3), ('00','FA','000123','001','01','N','BTN','01','C1',4.5), ('01','FA','000123','001','01','N','BTN','01','C1',1000), " +
+                    "('00','FA','000123','001','01','X','BTN','01','C1',100), ('00','FA','000123','001','02','N','BTN','01','C1',50)");
                 DataRow md = db.Row("MDECK", "MDMANDANT", "00", "MDTYP", "B", "MDMAT", "BTN", "MDVAR", "01");
                 // Only demand rows with MDZUGET 0 and ABAAUFTYP N count: 3 + 4.5.
                 DataRow req = One(db.Lib.QueryMDECK(md, 9).Tables["MDECK"]);
                 Assert.Equal(7.5, req["REQ"]);
                 Assert.Equal("Button", req["ARTDES"]);
                 Assert.Equal("SUP", req["SELLER"]);
+                Assert.Equal("Supplier", req["SELLERNAME"]);
                 Assert.Equal("01", One(db.Lib.QueryMDECK(md, 8).Tables["MDECK"])["MDRPOS"]);
 
                 db.Sql("INSERT INTO ABKOPF (ABKMANDANT,ABKAUFKRS,ABKAUFLFD) VALUES ('00','FA','000123')");
