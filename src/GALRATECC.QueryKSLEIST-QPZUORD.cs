@@ -41,9 +41,7 @@ namespace OBVEZO.DataBase.Tools
                 if (dsTemp.Tables.Count > 0)
                 {
                     dtResult = dsTemp.Tables[0];
-                    // The table is named KSTAGZUO, not KSLEIST, and callers must look it up under
-                    // that name.
-                    dtResult.TableName = "KSTAGZUO";
+                    dtResult.TableName = "KSLEIST";
                 }
                 result.Merge(dsTemp);
             }

@@ -76,7 +76,7 @@ namespace Tests
                 db.Lib.SaveKSLEIST(ks);
                 ks["KSLPERSNR"] = "P2";
                 db.Lib.SaveKSLEIST(ks);
-                DataTable found = db.Lib.QueryKSLEIST(ks, 1).Tables["KSTAGZUO"];
+                DataTable found = db.Lib.QueryKSLEIST(ks, 1).Tables["KSLEIST"];
                 Assert.Equal(1, found.Rows.Count);
                 Assert.Equal("P2", found.Rows[0]["KSLPERSNR"]);
                 Assert.Equal("12.5", found.Rows[0]["KSLMGKG"]);
