@@ -440,8 +440,8 @@ namespace OBVEZO.DataBase.Tools
                     break;
                 case 3:
                     // There is no client filter, so rows from every MDMANDANT with the given
-                    // material and type come back, each joined within its own client. Only ABPOS rows with ABPGESSTA 'SP' join, and
-                    // LSLIEFNA is exposed as EXTPRODUCER.
+                    // material and type come back, each joined within its own client. Only ABPOS
+                    // rows with ABPGESSTA 'SP' join, and LSLIEFNA is exposed as EXTPRODUCER.
                     oraCmd.CommandText = @"SELECT DISTINCT ABKMANDANT, ABKAUFKRS,ABKAUFLFD,ABPART,FSABEZ,LSLIEFNA AS EXTPRODUCER,ABPLIEFNR,ABPANRKR,ABPALFDNR   FROM MDECK F  JOIN ABKOPF K ON F.MDMANDANT=K.ABKMANDANT AND F.MDAUFKRS=K.ABKAUFKRS AND  F.MDAUFLFD=K.ABKAUFLFD JOIN ABPOS P ON F.MDMANDANT=P.ABPMANDANT AND F.MDAUFKRS=P.ABPAUFKRS AND  F.MDAUFLFD=P.ABPAUFLFD AND  F.MDAUFPOS=P.ABPAUFPOS  AND ABPGESSTA='SP' LEFT JOIN FSSTAMM M ON ABPART=FSART LEFT JOIN LIEFDAT M ON LSMANDANT=ABPMANDANT AND LSLIEFNR=ABPLIEFNR  WHERE F.MDMAT=:MDMAT AND F.MDTYP=:MDTYP";
 
                     oraCmd.Parameters.Add("MDMAT", OracleType.NVarChar).Value = dwData["MDMAT"].ToString();
@@ -470,10 +470,10 @@ namespace OBVEZO.DataBase.Tools
 
                 case 9:
                     // Returns one row per client, type, material, variant, unit and colour
-                    // reference, and REQ sums ABARESMG over the client's matched demand rows. SELLER and
-                    // SELLERNAME fall back to 'YCA' when no supplier is joined, and MAX picks a
-                    // single value when several match. COLOR, CDES and ASIZE are blank placeholder
-                    // columns.
+                    // reference, and REQ sums ABARESMG over the client's matched demand rows.
+                    // SELLER and SELLERNAME fall back to 'YCA' when no supplier is joined, and MAX
+                    // picks a single value when several match. COLOR, CDES and ASIZE are blank
+                    // placeholder columns.
                     oraCmd.CommandText = @"SELECT MDMANDANT AS MANDANT,MDTYP AS DTYP,MDMAT AS ART,MDVAR AS VAR,'          ' AS COLOR,' ' AS CDES, '       ' AS ASIZE,ABACOLORREF AS CREF,MDMEH AS UM,MAX(Trim(S.MSBEZ))AS ARTDES,SUM(ABARESMG) AS REQ,NVL(MAX(SP.LSLIEFNA),'YCA') AS SELLER,NVL(MAX(SP.LSNAME1),'YCA') AS SELLERNAME  FROM OBVEZO.MDECK R JOIN OBVEZO.ICC_ABAUFM M ON R.MDAUFKRS=M.ABAVKAUFKRS AND R.MDAUFLFD=M.ABAVKAUFLFD AND R.MDAUFPOS=M.ABAVKAUFPOS  AND R.MDRPOS=M.ABAVKUPOS AND TRIM(ABAART)=TRIM(MDMAT) AND TRIM(ABAVAR)=TRIM(MDVAR) AND M.ABAMANDANT=R.MDMANDANT LEFT JOIN MSSTAMM S ON R.MDMAT=S.MSMAT AND R.MDVAR=S.MSVAR AND S.MSMANDANT=R.MDMANDANT LEFT JOIN MSEINK K ON R.MDMAT=K.MEMAT AND R.MDVAR=K.MEVAR AND K.MEMANDANT=R.MDMANDANT LEFT JOIN LIEFDAT SP ON MELIEFNR=SP.LSLIEFNR AND SP.LSMANDANT=R.MDMANDANT  WHERE  MDMANDANT=:MDMANDANT  AND MDTYP=:MDTYP AND MDZUGET=0 AND MDRESERV=0 AND M.ABAAUFTYP='N' GROUP BY MDMANDANT,MDTYP,MDMAT,MDVAR,MDMEH,ABACOLORREF ORDER BY MDMANDANT,MDTYP,MDMAT,MDVAR,MDMEH,ABACOLORREF";
                     oraCmd.Parameters.Add("MDMANDANT", OracleType.NVarChar).Value = dwData["MDMANDANT"].ToString();
                     oraCmd.Parameters.Add("MDTYP", OracleType.NVarChar).Value = dwData["MDTYP"].ToString();

@@ -85,13 +85,14 @@ namespace OBVEZO.DataBase.Tools
         #region UpdateAnaForm
         /// <summary>
         /// Writes one WASTKE record from dwData as a single parameterised UPDATE. The match goes
-        /// deeper than in WTGEW, down to colour and position. Column values follow the same rules as
-        /// in UpdateWTGEW.
+        /// deeper than in WTGEW, down to colour and position. Column values follow the same rules
+        /// as in UpdateWTGEW.
         /// </summary>
         public void UpdateWASTKE(DataRow dwData, string ITXDBVERSION = "50.24")
         {
             OracleCommand command = OracleDB.CreateCommand();
-            // WAKWCOL and WAKPOS narrow the match to one position of a colour of the article variant.
+            // WAKWCOL and WAKPOS narrow the match to one position of one colour of the article
+            // variant.
             command.CommandText = @"UPDATE WASTKE SET WAKMANDANT=:WAKMANDANT,WAKKUNDNR=:WAKKUNDNR,WAKWERK=:WAKWERK,WAKABT=:WAKABT,WAKART=:WAKART,WAKVAR=:WAKVAR,WAKWCOL=:WAKWCOL,WAKPOS=:WAKPOS,WAKKART=:WAKKART,WAKKVAR=:WAKKVAR,WAKKFARBE=:WAKKFARBE,WAKBAUMKZ=:WAKBAUMKZ,WAKVERWEN=:WAKVERWEN,WAKANZBA=:WAKANZBA,WAKDIVISOR=:WAKDIVISOR,WAKEAFAKTM=:WAKEAFAKTM,WAKEAFAKTR=:WAKEAFAKTR,WAKDISPOKZ=:WAKDISPOKZ,WAKSTBR=:WAKSTBR,WAKLLEIST=:WAKLLEIST,WAKRLEIST=:WAKRLEIST,WAKRBEM=:WAKRBEM,WAKNET=:WAKNET,WAKBRUT=:WAKBRUT,WAKROSTA=:WAKROSTA,WAKSBSTUE=:WAKSBSTUE,WAKEARUE=:WAKEARUE,WAKSTICH=:WAKSTICH,WAKSCHIEART=:WAKSCHIEART,WAKSCHIENE=:WAKSCHIENE,WAKLAENG=:WAKLAENG,WAKEINL=:WAKEINL,WAKSPANNV=:WAKSPANNV,WAKSPANNB=:WAKSPANNB,WAKSPANNF=:WAKSPANNF,WAKVERSATZ=:WAKVERSATZ,WAKVARKZ=:WAKVARKZ,WAKABFFDZ=:WAKABFFDZ,WAKUSEDFDZ=:WAKUSEDFDZ,WAKFILLER=:WAKFILLER,WAKAENZL=:WAKAENZL,WAKAENB=:WAKAENB,WAKAEND=:WAKAEND,WAKNEUB=:WAKNEUB,WAKNEUD=:WAKNEUD  WHERE    WAKMANDANT=:WAKMANDANT AND WAKART=:WAKART  AND WAKVAR=:WAKVAR  AND WAKWCOL=:WAKWCOL AND WAKPOS=:WAKPOS";
             // As in UpdateWTGEW, every column named below must exist in the row's table. DBNull
             // values are sent as empty strings.
